@@ -740,7 +740,7 @@ namespace Xamarin.Facebook {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook']/class[@name='GraphRequest']/method[@name='newUploadPhotoRequest' and count(parameter)=6 and parameter[1][@type='com.facebook.AccessToken'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.io.File'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='android.os.Bundle'] and parameter[6][@type='com.facebook.GraphRequest.Callback']]"
 		[Register ("newUploadPhotoRequest", "(Lcom/facebook/AccessToken;Ljava/lang/String;Ljava/io/File;Ljava/lang/String;Landroid/os/Bundle;Lcom/facebook/GraphRequest$Callback;)Lcom/facebook/GraphRequest;", "")]
-		public static global::Xamarin.Facebook.GraphRequest NewUploadPhotoRequest (global::Xamarin.Facebook.AccessToken p0, string p1, global::Java.Io.File p2, string p3, global::Android.OS.Bundle p4, global::Xamarin.Facebook.GraphRequest.ICallback p5)
+		public static global::Xamarin.Facebook.GraphRequest NewUploadPhotoRequest (global::Xamarin.Facebook.AccessToken p0, string p1, global::Java.IO.File p2, string p3, global::Android.OS.Bundle p4, global::Xamarin.Facebook.GraphRequest.ICallback p5)
 		{
 			if (id_newUploadPhotoRequest_Lcom_facebook_AccessToken_Ljava_lang_String_Ljava_io_File_Ljava_lang_String_Landroid_os_Bundle_Lcom_facebook_GraphRequest_Callback_ == IntPtr.Zero)
 				id_newUploadPhotoRequest_Lcom_facebook_AccessToken_Ljava_lang_String_Ljava_io_File_Ljava_lang_String_Landroid_os_Bundle_Lcom_facebook_GraphRequest_Callback_ = JNIEnv.GetStaticMethodID (class_ref, "newUploadPhotoRequest", "(Lcom/facebook/AccessToken;Ljava/lang/String;Ljava/io/File;Ljava/lang/String;Landroid/os/Bundle;Lcom/facebook/GraphRequest$Callback;)Lcom/facebook/GraphRequest;");

@@ -104,6 +104,15 @@ namespace Xamarin.Facebook.Share.Widget
 				// .NET side.
 				return JNIEnv.CallBooleanMethod(Handle, id_getShouldFailOnDataError);
 			}
+			[Register("setShouldFailOnDataError", "(Z)V", "GetSetShouldFailOnDataError_ZHandler")]
+			set
+			{
+				if (id_setShouldFailOnDataError_Z == IntPtr.Zero)
+				{
+					id_setShouldFailOnDataError_Z = JNIEnv.GetMethodID(class_ref, "setShouldFailOnDataError", "(Z)V");
+				}
+				JNIEnv.CallVoidMethod(Handle, id_setShouldFailOnDataError_Z, new JValue(value));
+			}
 		}
 
 		[Register("createBaseAppCall", "()Lcom/facebook/internal/AppCall;", "")]
