@@ -1,10 +1,14 @@
 // Does the host's part: starts the runtime the way Android starts an app, then runs each job once and prints what came back.
 using System;
+using System.Linq;
 using Android.Content;
 using Android.Runtime;
 using Android.Support.Design.Widget;
 using Android.Views;
 using Com.Syvetor.Basebehavior;
+using Jvm;
+using Org.Json;
+using Xamarin.Facebook;
 
 namespace App
 {
@@ -25,6 +29,32 @@ namespace App
 		public long Tag (View view) => GetViewTag (view, true);
 	}
 
+	class Initialized : Java.Lang.Object, FacebookSdk.IInitializeCallback
+	{
+		public void OnInitialized () => Console.WriteLine ($"J4 OnInitialized from Java: IsInitialized {FacebookSdk.IsInitialized}");
+	}
+
+	class Callback : Java.Lang.Object, GraphRequest.ICallback, GraphRequest.IGraphJSONObjectCallback, GraphRequest.IGraphJSONArrayCallback
+	{
+		readonly string name;
+		public Callback (string name) { this.name = name; }
+		public void OnCompleted (GraphResponse p0) => Console.WriteLine ($"J5 {name}: {p0.RawResponse}");
+		public void OnCompleted (JSONObject p0, GraphResponse p1) => Console.WriteLine ($"J5 {name}: name {p0?.OptString ("name")}");
+		public void OnCompleted (JSONArray p0, GraphResponse p1) => Console.WriteLine ($"J5 {name}: {p0}");
+	}
+
+	class AsyncCallback : Java.Lang.Object, GraphRequest.ICallback
+	{
+		readonly System.Threading.ManualResetEventSlim done;
+		public AsyncCallback (System.Threading.ManualResetEventSlim done) { this.done = done; }
+
+		public void OnCompleted (GraphResponse p0)
+		{
+			Console.WriteLine ($"J5 async me: {p0.RawResponse}");
+			done.Set ();
+		}
+	}
+
 	static class Program
 	{
 		static void Main ()
@@ -33,6 +63,79 @@ namespace App
 			Console.WriteLine ($"J2 type registrations ran; com/syvetor/basebehavior/BaseBehavior -> {Java.Interop.TypeManager.GetJavaToManagedType ("com/syvetor/basebehavior/BaseBehavior")}");
 			Console.WriteLine ($"J3 ZXing contentFrame 0x{ZXing.Mobile.Resource.Id.contentFrame:x}, HockeyApp background header 0x{HockeyApp.Resource.Color.hockeyapp_background_header:x}, app designer updates {Resource.Updates}");
 			RunBaseBehavior ();
+			var context = new Context ();
+			GraphApi.Put ("{\"id\":\"1234\",\"name\":\"Example app\"}");
+			GraphApi.AddUser ("token-ann", "{\"id\":\"1\",\"name\":\"Ann\"}");
+			GraphApi.Put ("{\"id\":\"2\",\"name\":\"Ben\"}");
+			GraphApi.AddEdge ("1", "friends", "2");
+			GraphApi.Put ("{\"id\":\"10\",\"name\":\"Cafe Blue\",\"location\":{\"latitude\":52.52,\"longitude\":13.40}}");
+			RunFacebookSdk (context);
+			RunGraphRequests (context);
+		}
+
+		static void RunFacebookSdk (Context context)
+		{
+			try {
+				Console.WriteLine (FacebookSdk.ApplicationId);
+			} catch (FacebookException e) {
+				Console.WriteLine ($"J4 ApplicationId before SdkInitialize: {e.Message}");
+			}
+			FacebookSdk.ApplicationId = "1234";
+			FacebookSdk.ApplicationName = "Example app";
+			FacebookSdk.ClientToken = "client-token";
+			FacebookSdk.SdkInitialize (context, 0x1000, new Initialized ());
+			FacebookSdk.SdkInitialize (context, new Initialized ());
+			FacebookSdk.SdkInitialize (context, 0x1000);
+			FacebookSdk.SdkInitialize (context);
+			Console.WriteLine ($"J4 app {FacebookSdk.ApplicationId} \"{FacebookSdk.ApplicationName}\", client token {FacebookSdk.ClientToken}, context {FacebookSdk.ApplicationContext == context}, cache dir {FacebookSdk.CacheDir.Path}");
+			Console.WriteLine ($"J4 request code offset 0x{FacebookSdk.CallbackRequestCodeOffset:x}: 0x1005 {FacebookSdk.IsFacebookRequestCode (0x1005)}, 0x1064 {FacebookSdk.IsFacebookRequestCode (0x1064)}");
+			FacebookSdk.AddLoggingBehavior (LoggingBehavior.Requests);
+			var before = FacebookSdk.IsLoggingBehaviorEnabled (LoggingBehavior.Requests);
+			FacebookSdk.IsDebugEnabled = true;
+			Console.WriteLine ($"J4 logging {string.Join (", ", FacebookSdk.LoggingBehaviors)}; Requests enabled without debug {before}, with debug {FacebookSdk.IsLoggingBehaviorEnabled (LoggingBehavior.Requests)}");
+			FacebookSdk.RemoveLoggingBehavior (LoggingBehavior.Requests);
+			var removed = FacebookSdk.LoggingBehaviors.Count;
+			FacebookSdk.ClearLoggingBehaviors ();
+			Console.WriteLine ($"J4 logging behaviors after remove {removed}, after clear {FacebookSdk.LoggingBehaviors.Count}; all: {string.Join (", ", (object[]) LoggingBehavior.Values ())}");
+			FacebookSdk.SetLimitEventAndDataUsage (context, true);
+			FacebookSdk.OnProgressThreshold = 4096;
+			FacebookSdk.WebDialogTheme = 7;
+			FacebookSdk.LegacyTokenUpgradeSupported = false;
+			Console.WriteLine ($"J4 limit event usage {FacebookSdk.GetLimitEventAndDataUsage (context)}, progress threshold {FacebookSdk.OnProgressThreshold}, theme {FacebookSdk.WebDialogTheme}, legacy upgrade {FacebookSdk.LegacyTokenUpgradeSupported}, domain {FacebookSdk.FacebookDomain}, executor {FacebookSdk.Executor}");
+			Console.WriteLine ($"J4 signature {FacebookSdk.GetApplicationSignature (context)}, SDK version {FacebookSdk.SdkVersion}");
+			var install = FacebookSdk.PublishInstallAsync (context, "1234");
+			Console.WriteLine ($"J4 install published: {((GraphResponse) install.Result).RawResponse}; again: {FacebookSdk.PublishInstallAsync (context, "1234").Result?.ToString () ?? "ignored"}");
+		}
+
+		static void RunGraphRequests (Context context)
+		{
+			var token = new AccessToken ("token-ann", "1234", "1", new[] { "public_profile", "user_friends" }, null, null, null, null);
+			GraphRequest.NewMeRequest (token, new Callback ("me")).ExecuteAndWait ();
+			GraphRequest.NewMyFriendsRequest (token, new Callback ("friends")).ExecuteAndWait ();
+			var post = GraphRequest.NewPostRequest (token, "me/feed", new JSONObject ("{\"message\":\"Hello\"}"), new Callback ("post"));
+			var id = new JSONObject (post.ExecuteAndWait ().RawResponse).OptString ("id");
+			Console.WriteLine ($"J5 request {post.HttpMethod} {post.GraphPath} {post.GraphObject} token {post.AccessToken.Token}");
+			GraphRequest.ExecuteAndWait (GraphRequest.NewGraphPathRequest (token, id, new Callback ("read")));
+			GraphRequest.NewDeleteObjectRequest (token, id, new Callback ("delete")).ExecuteAndWait ();
+			GraphRequest.NewGraphPathRequest (null, "me", new Callback ("no token")).ExecuteAndWait ();
+			GraphRequest.NewPlacesSearchRequest (token, new Android.Locations.Location ("gps") { Latitude = 52.521, Longitude = 13.401 }, 500, 5, "cafe", new Callback ("places")).ExecuteAndWait ();
+			var photo = System.IO.Path.GetTempFileName ();
+			System.IO.File.WriteAllBytes (photo, new byte [300]);
+			GraphRequest.NewUploadPhotoRequest (token, null, new Java.IO.File (photo), "A file", null, new Callback ("upload file")).ExecuteAndWait ();
+			GraphRequest.NewUploadPhotoRequest (token, null, Android.Net.Uri.Parse (new Uri (photo).AbsoluteUri), "A uri", null, new Callback ("upload uri")).ExecuteAndWait ();
+			GraphRequest.NewUploadPhotoRequest (token, null, Android.Graphics.Bitmap.CreateBitmap (64, 48, Android.Graphics.Bitmap.Config.Argb8888), "A bitmap", null, new Callback ("upload bitmap")).ExecuteAndWait ();
+			GraphRequest.NewCustomAudienceThirdPartyIdRequest (token, context, new Callback ("custom audience")).ExecuteAndWait ();
+			var og = GraphRequest.CreateOpenGraphObject (new Xamarin.Facebook.Share.Model.ShareOpenGraphObject.Builder ().PutString ("og:type", "books.book").PutString ("og:title", "A book").Build ());
+			Console.WriteLine ($"J5 open graph object {og}");
+			var batch = new GraphRequestBatch (GraphRequest.NewMeRequest (token, null), GraphRequest.NewGraphPathRequest (token, "2", null));
+			Console.WriteLine ($"J5 batch of {batch.Size ()}: {string.Join (" ", GraphRequest.ExecuteBatchAndWait (batch).Cast<GraphResponse> ().Select (r => r.RawResponse))}");
+			var me = GraphRequest.NewMeRequest (token, new Callback ("connection me"));
+			var connection = GraphRequest.ToHttpConnection (new[] { me });
+			Console.WriteLine ($"J5 connection to {connection}: {GraphRequest.ExecuteConnectionAndWait (connection, new GraphRequestBatch (me)).Count} response");
+			var done = new System.Threading.ManualResetEventSlim ();
+			var async = GraphRequest.NewGraphPathRequest (token, "me", new AsyncCallback (done)).ExecuteAsync ();
+			done.Wait (5000);
+			Console.WriteLine ($"J5 ExecuteAsync task {async}");
 		}
 
 		static void RunBaseBehavior ()

@@ -15,6 +15,8 @@ namespace Java.Lang
 		}
 
 		internal IntPtr Method (string name, string signature) => JNIEnv.GetMethodID (JNIEnv.GetObjectClass (handle), name, signature);
+
+		internal static IntPtr StaticMethod (string className, string name, string signature) => JNIEnv.GetStaticMethodID (JNIEnv.FindClass (className), name, signature);
 	}
 }
 
@@ -69,6 +71,12 @@ namespace Android.OS
 	{
 		public Bundle () { }
 		protected Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public void PutString (string key, string value)
+			=> JNIEnv.CallVoidMethod (Handle, Method ("putString", "(Ljava/lang/String;Ljava/lang/String;)V"), new JValue (JNIEnv.NewString (key)), new JValue (JNIEnv.NewString (value)));
+
+		public string GetString (string key)
+			=> JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, Method ("getString", "(Ljava/lang/String;)Ljava/lang/String;"), new JValue (JNIEnv.NewString (key))), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
@@ -98,6 +106,9 @@ namespace Android.Net
 	public class Uri : Java.Lang.Object
 	{
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static Uri Parse (string uriString)
+			=> GetObject<Uri> (JNIEnv.CallStaticObjectMethod (JNIEnv.FindClass ("android/net/Uri"), StaticMethod ("android/net/Uri", "parse", "(Ljava/lang/String;)Landroid/net/Uri;"), new JValue (JNIEnv.NewString (uriString))), JniHandleOwnership.TransferLocalRef);
 	}
 }
 
@@ -106,7 +117,19 @@ namespace Android.Locations
 	[Register ("android/location/Location", DoNotGenerateAcw = true)]
 	public class Location : Java.Lang.Object
 	{
+		public Location (string provider) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			=> Create ("(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (provider)));
 		protected Location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public double Latitude {
+			get => JNIEnv.CallDoubleMethod (Handle, Method ("getLatitude", "()D"));
+			set => JNIEnv.CallVoidMethod (Handle, Method ("setLatitude", "(D)V"), new JValue (value));
+		}
+
+		public double Longitude {
+			get => JNIEnv.CallDoubleMethod (Handle, Method ("getLongitude", "()D"));
+			set => JNIEnv.CallVoidMethod (Handle, Method ("setLongitude", "(D)V"), new JValue (value));
+		}
 	}
 }
 
@@ -116,6 +139,22 @@ namespace Android.Graphics
 	public sealed class Bitmap : Java.Lang.Object
 	{
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static Bitmap CreateBitmap (int width, int height, Config config)
+			=> GetObject<Bitmap> (JNIEnv.CallStaticObjectMethod (JNIEnv.FindClass ("android/graphics/Bitmap"), StaticMethod ("android/graphics/Bitmap", "createBitmap", "(IILandroid/graphics/Bitmap$Config;)Landroid/graphics/Bitmap;"), new JValue (width), new JValue (height), new JValue (config)), JniHandleOwnership.TransferLocalRef);
+
+		[Register ("android/graphics/Bitmap$Config", DoNotGenerateAcw = true)]
+		public sealed class Config : Java.Lang.Enum
+		{
+			internal Config (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			public static Config Argb8888 {
+				get {
+					var cls = JNIEnv.FindClass ("android/graphics/Bitmap$Config");
+					return GetObject<Config> (JNIEnv.GetStaticObjectField (cls, JNIEnv.GetStaticFieldID (cls, "ARGB_8888", "Landroid/graphics/Bitmap$Config;")), JniHandleOwnership.TransferLocalRef);
+				}
+			}
+		}
 	}
 }
 
@@ -222,7 +261,21 @@ namespace Java.IO
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
 	public class File : Java.Lang.Object
 	{
+		public File (string pathname) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			=> Create ("(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (pathname)));
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public string Path => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, Method ("getPath", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+	}
+}
+
+namespace Java.Util
+{
+	[Register ("java/util/Date", DoNotGenerateAcw = true)]
+	public class Date : Java.Lang.Object
+	{
+		public Date (long date) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => Create ("(J)V", new JValue (date));
+		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -259,13 +312,20 @@ namespace Org.Json
 	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
 	public class JSONObject : Java.Lang.Object
 	{
+		public JSONObject (string json) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			=> Create ("(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (json)));
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public string OptString (string name)
+			=> JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, Method ("optString", "(Ljava/lang/String;)Ljava/lang/String;"), new JValue (JNIEnv.NewString (name))), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("org/json/JSONArray", DoNotGenerateAcw = true)]
 	public class JSONArray : Java.Lang.Object
 	{
 		protected JSONArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public int Length () => JNIEnv.CallIntMethod (Handle, Method ("length", "()I"));
 	}
 }
 
@@ -275,5 +335,9 @@ namespace Bolts
 	public class Task : Java.Lang.Object
 	{
 		protected Task (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public bool IsCompleted => JNIEnv.CallBooleanMethod (Handle, Method ("isCompleted", "()Z"));
+
+		public Java.Lang.Object Result => GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, Method ("getResult", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef);
 	}
 }

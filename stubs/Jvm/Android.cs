@@ -2,6 +2,8 @@
 // reach, holding real state.
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
+using System.Text.Json.Nodes;
 
 namespace Jvm
 {
@@ -39,7 +41,11 @@ namespace Jvm
 	[Java ("android/content/Context")]
 	public class ContextJ : JObject
 	{
+		/// <summary>The app's signing certificate, made when the app starts.</summary>
+		internal static readonly byte[] Signature = System.Security.Cryptography.RandomNumberGenerator.GetBytes (32);
+
 		public ContextJ () { }
+		public FileJ getCacheDir () => new FileJ (System.IO.Path.GetTempPath ());
 	}
 
 	[Java ("android/app/Activity")]
@@ -69,7 +75,10 @@ namespace Jvm
 	[Java ("android/os/Bundle")]
 	public class BundleJ : JObject
 	{
+		public readonly Dictionary<string, object> Values = new Dictionary<string, object> ();
 		public BundleJ () { }
+		public void putString (string key, string value) => Values [key] = value;
+		public string getString (string key) => Values.GetValueOrDefault (key) as string;
 	}
 
 	[Java ("android/os/Parcel")]
@@ -85,31 +94,115 @@ namespace Jvm
 	public abstract class AsyncTaskJ : JObject { }
 
 	[Java ("android/net/Uri")]
-	public class UriJ : JObject { }
+	public class UriJ : JObject
+	{
+		public readonly System.Uri Uri;
+		UriJ (string uri) { Uri = new System.Uri (uri); }
+		public static UriJ parse (string uriString) => new UriJ (uriString);
+		public override string toString () => Uri.ToString ();
+	}
 
 	[Java ("android/location/Location")]
-	public class LocationJ : JObject { }
+	public class LocationJ : JObject
+	{
+		double latitude, longitude;
+		public LocationJ (string provider) { }
+		public double getLatitude () => latitude;
+		public double getLongitude () => longitude;
+		public void setLatitude (double value) => latitude = value;
+		public void setLongitude (double value) => longitude = value;
+	}
 
 	[Java ("android/graphics/Bitmap")]
-	public class BitmapJ : JObject { }
+	public class BitmapJ : JObject
+	{
+		public readonly int Width, Height;
+		BitmapJ (int width, int height) { Width = width; Height = height; }
+		public static BitmapJ createBitmap (int width, int height, ConfigJ config) => new BitmapJ (width, height);
+
+		[Java ("android/graphics/Bitmap$Config")]
+		public sealed class ConfigJ : EnumJ
+		{
+			public static readonly ConfigJ ARGB_8888 = new ConfigJ ();
+		}
+	}
 
 	[Java ("java/io/File")]
-	public class FileJ : JObject { }
+	public class FileJ : JObject
+	{
+		public readonly string Path;
+		public FileJ (string pathname) { Path = pathname; }
+		public string getPath () => Path;
+		public override string toString () => Path;
+	}
 
+	[Java ("java/util/Date")]
+	public class DateJ : JObject
+	{
+		public readonly long Time;
+		public DateJ (long date) { Time = date; }
+	}
+
+	/// <summary>A connection that holds the request body written to it until it is executed.</summary>
 	[Java ("java/net/HttpURLConnection")]
-	public class HttpURLConnectionJ : JObject { }
+	public class HttpURLConnectionJ : JObject
+	{
+		public readonly string Url, Body;
+		public HttpURLConnectionJ (string url, string body) { Url = url; Body = body; }
+		public override string toString () => Url;
+	}
 
 	[Java ("java/util/concurrent/Executor")]
 	public interface ExecutorJ { }
 
+	[Java ("java/util/concurrent/ThreadPoolExecutor")]
+	public class ThreadPoolExecutorJ : JObject, ExecutorJ
+	{
+		internal void Run (System.Action command) => System.Threading.Tasks.Task.Run (command);
+	}
+
+	[Java ("org/json/JSONException")]
+	public class JSONExceptionJ : ExceptionJ
+	{
+		public JSONExceptionJ (string message) : base (message) { }
+	}
+
 	[Java ("org/json/JSONObject")]
-	public class JSONObjectJ : JObject { }
+	public class JSONObjectJ : JObject
+	{
+		public readonly JsonObject Json;
+		internal JSONObjectJ (JsonObject json) { Json = json; }
+
+		public JSONObjectJ (string json)
+		{
+			try {
+				Json = JsonNode.Parse (json) as JsonObject ?? throw new JSONExceptionJ ("Value " + json + " cannot be converted to JSONObject").Throw ();
+			} catch (JsonException e) {
+				throw new JSONExceptionJ (e.Message).Throw ();
+			}
+		}
+
+		public string optString (string name) => Json [name] is JsonValue v ? (v.TryGetValue<string> (out var text) ? text : v.ToJsonString ()) : "";
+		public override string toString () => Json.ToJsonString ();
+	}
 
 	[Java ("org/json/JSONArray")]
-	public class JSONArrayJ : JObject { }
+	public class JSONArrayJ : JObject
+	{
+		public readonly JsonArray Json;
+		internal JSONArrayJ (JsonArray json) { Json = json; }
+		public int length () => Json.Count;
+		public override string toString () => Json.ToJsonString ();
+	}
 
 	[Java ("bolts/Task")]
-	public class TaskJ : JObject { }
+	public class TaskJ : JObject
+	{
+		readonly object result;
+		internal TaskJ (object result) { this.result = result; }
+		public bool isCompleted () => true;
+		public object getResult () => result;
+	}
 
 	[Java ("android/view/View")]
 	public class ViewJ : JObject

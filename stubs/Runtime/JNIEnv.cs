@@ -39,6 +39,8 @@ namespace Android.Runtime
 		{
 			if (o == null)
 				return IntPtr.Zero;
+			if (o is JavaProxy p)
+				o = p.Target;
 			lock (table) {
 				if (!handles.TryGetValue (o, out var h)) {
 					table.Add (o);
@@ -180,6 +182,7 @@ namespace Android.Runtime
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (int) Call (jobject, jmethod, true, parms);
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (long) Call (jobject, jmethod, true, parms);
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (float) Call (jobject, jmethod, true, parms);
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (double) Call (jobject, jmethod, true, parms);
 
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Result (Call (jobject, jmethod, false, parms));
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Call (jobject, jmethod, false, parms);

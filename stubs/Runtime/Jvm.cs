@@ -218,6 +218,16 @@ namespace Jvm
 			return result is IntPtr h ? JNIEnv.Deref (h) : result;
 		}
 
+		/// <summary>A call of a Java interface method: the managed implementation of an ACW, else the stand-in method.</summary>
+		public static object CallVirtual (object self, MethodInfo method, object[] args)
+		{
+			if (self is JObject j && j.Acw != null && Override (j.Acw, method.Name, Signature (method)) is Delegate d)
+				return CallManaged (d, self, args);
+			if (!method.DeclaringType.IsInstanceOfType (self))
+				throw new JavaException (new ThrowableJ ("java.lang.AbstractMethodError: " + method.Name + Signature (method)));
+			return Invoke (method, self, args);
+		}
+
 		/// <summary>A virtual call: the managed override if the object's managed type has one, else the stand-in method.</summary>
 		public static object CallVirtual (object self, string name, object[] args)
 		{
@@ -237,6 +247,8 @@ namespace Jvm
 			for (int i = 0; i < ps.Length; i++)
 				if (args [i] != null && ps [i].ParameterType.IsPrimitive)
 					args [i] = Convert.ChangeType (args [i], ps [i].ParameterType);
+				else if (args [i] is JObject j && ps [i].ParameterType.IsInterface && !ps [i].ParameterType.IsInstanceOfType (j))
+					args [i] = JavaProxy.For (j, ps [i].ParameterType);
 			try {
 				return m.Invoke (target, args);
 			} catch (TargetInvocationException e) {
@@ -249,6 +261,21 @@ namespace Jvm
 	/// <summary>A java.lang.Object made for a managed class: its interface methods go to the managed implementation.</summary>
 	public sealed class AcwObject : JObject
 	{
+	}
+
+	/// <summary>A Java interface of an object made for a managed class that implements it: calls go to the managed implementation.</summary>
+	public class JavaProxy : DispatchProxy
+	{
+		internal JObject Target;
+
+		internal static object For (JObject target, Type javaInterface)
+		{
+			var proxy = (JavaProxy) Create (javaInterface, typeof (JavaProxy));
+			proxy.Target = target;
+			return proxy;
+		}
+
+		protected override object Invoke (MethodInfo method, object[] args) => JClass.CallVirtual (Target, method, args);
 	}
 
 	[Java ("java/lang/Throwable")]

@@ -1,0 +1,234 @@
+// Stand-in for the Java side of the Facebook SDK: settings and init, access tokens and Graph requests, which are
+// answered by the in-memory Graph API of GraphApi.cs.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json.Nodes;
+
+namespace Jvm
+{
+	[Java ("com/facebook/FacebookException")]
+	public class FacebookExceptionJ : RuntimeExceptionJ
+	{
+		public FacebookExceptionJ (string message) : base (message) { }
+	}
+
+	[Java ("com/facebook/FacebookSdkNotInitializedException")]
+	public class FacebookSdkNotInitializedExceptionJ : FacebookExceptionJ
+	{
+		public FacebookSdkNotInitializedExceptionJ (string message) : base (message) { }
+	}
+
+	[Java ("java/lang/IllegalArgumentException")]
+	public class IllegalArgumentExceptionJ : RuntimeExceptionJ
+	{
+		public IllegalArgumentExceptionJ (string message) : base (message) { }
+	}
+
+	[Java ("com/facebook/LoggingBehavior")]
+	public sealed class LoggingBehaviorJ : EnumJ
+	{
+		public static readonly LoggingBehaviorJ REQUESTS = new LoggingBehaviorJ ();
+		public static readonly LoggingBehaviorJ INCLUDE_ACCESS_TOKENS = new LoggingBehaviorJ ();
+		public static readonly LoggingBehaviorJ DEVELOPER_ERRORS = new LoggingBehaviorJ ();
+		public static LoggingBehaviorJ[] values () => Values<LoggingBehaviorJ> ();
+		public static LoggingBehaviorJ valueOf (string name) => ValueOf<LoggingBehaviorJ> (name);
+	}
+
+	[Java ("com/facebook/HttpMethod")]
+	public sealed class HttpMethodJ : EnumJ
+	{
+		public static readonly HttpMethodJ GET = new HttpMethodJ ();
+		public static readonly HttpMethodJ POST = new HttpMethodJ ();
+		public static readonly HttpMethodJ DELETE = new HttpMethodJ ();
+		public static HttpMethodJ[] values () => Values<HttpMethodJ> ();
+		public static HttpMethodJ valueOf (string name) => ValueOf<HttpMethodJ> (name);
+	}
+
+	[Java ("com/facebook/AccessTokenSource")]
+	public sealed class AccessTokenSourceJ : EnumJ
+	{
+	}
+
+	/// <summary>SDK settings; those that come from the app are read only after sdkInitialize.</summary>
+	[Java ("com/facebook/FacebookSdk")]
+	public sealed class FacebookSdkJ : JObject
+	{
+		const int RequestCodeRange = 100;
+		static readonly object sync = new object ();
+		static bool initialized, debug, legacyTokenUpgradeSupported = true;
+		static ContextJ applicationContext;
+		static string applicationId, applicationName, clientToken, facebookDomain = "facebook.com";
+		static FileJ cacheDir;
+		static ExecutorJ executor = new ThreadPoolExecutorJ ();
+		static int callbackRequestCodeOffset = 0xface, webDialogTheme;
+		static long onProgressThreshold = 8192;
+		static readonly HashSet<LoggingBehaviorJ> loggingBehaviors = new HashSet<LoggingBehaviorJ> { LoggingBehaviorJ.DEVELOPER_ERRORS };
+		static readonly Dictionary<ContextJ, bool> limitEventUsage = new Dictionary<ContextJ, bool> ();
+		static readonly HashSet<string> publishedInstalls = new HashSet<string> ();
+
+		[Java ("com/facebook/FacebookSdk$InitializeCallback")]
+		public interface InitializeCallbackJ
+		{
+			void onInitialized ();
+		}
+
+		static T Initialized<T> (T value)
+		{
+			if (!initialized)
+				throw new FacebookSdkNotInitializedExceptionJ ("The SDK has not been initialized, make sure to call FacebookSdk.sdkInitialize() first.").Throw ();
+			return value;
+		}
+
+		public static void sdkInitialize (ContextJ applicationContext) => sdkInitialize (applicationContext, callbackRequestCodeOffset, null);
+		public static void sdkInitialize (ContextJ applicationContext, InitializeCallbackJ callback) => sdkInitialize (applicationContext, callbackRequestCodeOffset, callback);
+		public static void sdkInitialize (ContextJ applicationContext, int requestCodeOffset) => sdkInitialize (applicationContext, requestCodeOffset, null);
+
+		public static void sdkInitialize (ContextJ applicationContext, int requestCodeOffset, InitializeCallbackJ callback)
+		{
+			lock (sync) {
+				if (initialized && requestCodeOffset != callbackRequestCodeOffset)
+					throw new FacebookExceptionJ ("The callback request code offset can't be updated once the SDK is initialized.").Throw ();
+				if (requestCodeOffset < 0)
+					throw new FacebookExceptionJ ("The callback request code offset can't be negative.").Throw ();
+				if (!initialized) {
+					if (string.IsNullOrEmpty (applicationId))
+						throw new FacebookExceptionJ ("A valid Facebook app id must be set by calling FacebookSdk.setApplicationId before initializing the sdk.").Throw ();
+					FacebookSdkJ.applicationContext = applicationContext;
+					callbackRequestCodeOffset = requestCodeOffset;
+					cacheDir ??= applicationContext.getCacheDir ();
+					initialized = true;
+				}
+			}
+			callback?.onInitialized ();
+		}
+
+		public static bool isInitialized () => initialized;
+		public static ContextJ getApplicationContext () => Initialized (applicationContext);
+		public static string getApplicationId () => Initialized (applicationId);
+		public static void setApplicationId (string value) => applicationId = value;
+		public static string getApplicationName () => Initialized (applicationName);
+		public static void setApplicationName (string value) => applicationName = value;
+		public static string getClientToken () => Initialized (clientToken);
+		public static void setClientToken (string value) => clientToken = value;
+		public static FileJ getCacheDir () => Initialized (cacheDir);
+		public static void setCacheDir (FileJ value) => cacheDir = value;
+		public static ExecutorJ getExecutor () => executor;
+		public static void setExecutor (ExecutorJ value) => executor = value ?? throw new IllegalArgumentExceptionJ ("Argument 'executor' cannot be null").Throw ();
+		public static string getFacebookDomain () => facebookDomain;
+		public static void setFacebookDomain (string value) => facebookDomain = value;
+		public static bool isDebugEnabled () => debug;
+		public static void setIsDebugEnabled (bool value) => debug = value;
+		public static bool isLegacyTokenUpgradeSupported () => legacyTokenUpgradeSupported;
+		public static void setLegacyTokenUpgradeSupported (bool value) => legacyTokenUpgradeSupported = value;
+		public static long getOnProgressThreshold () => onProgressThreshold;
+		public static void setOnProgressThreshold (long value) => onProgressThreshold = value;
+		public static int getWebDialogTheme () => webDialogTheme;
+		public static void setWebDialogTheme (int value) => webDialogTheme = value;
+		public static string getSdkVersion () => typeof (FacebookSdkJ).Assembly.GetName ().Version.ToString ();
+		public static int getCallbackRequestCodeOffset () => Initialized (callbackRequestCodeOffset);
+
+		public static bool isFacebookRequestCode (int requestCode)
+			=> requestCode >= Initialized (callbackRequestCodeOffset) && requestCode < callbackRequestCodeOffset + RequestCodeRange;
+
+		public static SetJ getLoggingBehaviors ()
+		{
+			lock (loggingBehaviors)
+				return new HashSetJ (loggingBehaviors);
+		}
+
+		public static void addLoggingBehavior (LoggingBehaviorJ behavior) { lock (loggingBehaviors) loggingBehaviors.Add (behavior); }
+		public static void removeLoggingBehavior (LoggingBehaviorJ behavior) { lock (loggingBehaviors) loggingBehaviors.Remove (behavior); }
+		public static void clearLoggingBehaviors () { lock (loggingBehaviors) loggingBehaviors.Clear (); }
+
+		/// <summary>A behavior logs only while debugging is enabled.</summary>
+		public static bool isLoggingBehaviorEnabled (LoggingBehaviorJ behavior)
+		{
+			lock (loggingBehaviors)
+				return debug && loggingBehaviors.Contains (behavior);
+		}
+
+		public static bool getLimitEventAndDataUsage (ContextJ context)
+		{
+			lock (limitEventUsage)
+				return Initialized (limitEventUsage.GetValueOrDefault (context));
+		}
+
+		public static void setLimitEventAndDataUsage (ContextJ context, bool limitEventUsage)
+		{
+			lock (FacebookSdkJ.limitEventUsage)
+				FacebookSdkJ.limitEventUsage [context] = limitEventUsage;
+		}
+
+		/// <summary>The URL-safe base64 SHA-1 of the app's signing certificate.</summary>
+		public static string getApplicationSignature (ContextJ context)
+			=> context == null ? null : Convert.ToBase64String (System.Security.Cryptography.SHA1.HashData (ContextJ.Signature)).TrimEnd ('=').Replace ('+', '-').Replace ('/', '_');
+
+		/// <summary>Posts the app's install to the Graph API once; a repeated publish is ignored and has no result.</summary>
+		public static TaskJ publishInstallAsync (ContextJ context, string applicationId)
+		{
+			lock (publishedInstalls) {
+				if (publishedInstalls.Contains (applicationId))
+					return new TaskJ (null);
+				var parameters = new BundleJ ();
+				parameters.putString ("event", "MOBILE_APP_INSTALL");
+				parameters.putString ("application_tracking_enabled", (!limitEventUsage.GetValueOrDefault (context)).ToString ().ToLowerInvariant ());
+				var response = new GraphRequestJ (null, applicationId + "/activities", parameters, HttpMethodJ.POST, null).executeAndWait ();
+				if (response.Error == null)
+					publishedInstalls.Add (applicationId);
+				return new TaskJ (response);
+			}
+		}
+
+		/// <summary>The token a request without a user token is sent with: the app's client token.</summary>
+		internal static string ClientAccessToken => applicationId == null || clientToken == null ? null : applicationId + "|" + clientToken;
+	}
+
+	[Java ("com/facebook/AccessToken")]
+	public sealed class AccessTokenJ : JObject
+	{
+		static AccessTokenJ current;
+		readonly string token, applicationId, userId;
+		readonly HashSet<object> permissions, declinedPermissions;
+
+		public AccessTokenJ (string accessToken, string applicationId, string userId, CollectionJ permissions, CollectionJ declinedPermissions, AccessTokenSourceJ accessTokenSource, DateJ expirationTime, DateJ lastRefreshTime)
+		{
+			token = accessToken;
+			this.applicationId = applicationId;
+			this.userId = userId;
+			this.permissions = new HashSet<object> (permissions ?? Enumerable.Empty<object> ());
+			this.declinedPermissions = new HashSet<object> (declinedPermissions ?? Enumerable.Empty<object> ());
+		}
+
+		public static AccessTokenJ getCurrentAccessToken () => current;
+		public static void setCurrentAccessToken (AccessTokenJ accessToken) => current = accessToken;
+		public string getToken () => token;
+		public string getApplicationId () => applicationId;
+		public string getUserId () => userId;
+		public SetJ getPermissions () => new HashSetJ (permissions);
+		public SetJ getDeclinedPermissions () => new HashSetJ (declinedPermissions);
+		public override string toString () => "{AccessToken token:" + (FacebookSdkJ.isLoggingBehaviorEnabled (LoggingBehaviorJ.INCLUDE_ACCESS_TOKENS) ? token : "ACCESS_TOKEN_REMOVED") + " permissions:[" + string.Join (", ", permissions) + "]}";
+	}
+
+	[Java ("com/facebook/share/model/ShareOpenGraphObject")]
+	public sealed class ShareOpenGraphObjectJ : JObject
+	{
+		internal readonly JsonObject Values;
+		ShareOpenGraphObjectJ (JsonObject values) { Values = values; }
+
+		[Java ("com/facebook/share/model/ShareOpenGraphObject$Builder")]
+		public sealed class BuilderJ : JObject
+		{
+			readonly JsonObject values = new JsonObject ();
+			public BuilderJ () { }
+
+			public BuilderJ putString (string key, string value)
+			{
+				values [key] = value;
+				return this;
+			}
+
+			public ShareOpenGraphObjectJ build () => new ShareOpenGraphObjectJ ((JsonObject) values.DeepClone ());
+		}
+	}
+}
