@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using Android.Content;
+using Jvm;
+using Org.Json;
+using Xamarin.Facebook;
+using Xunit;
+
+namespace Backend.Tests
+{
+	public class FacebookTests
+	{
+		class Callbacks : Java.Lang.Object, GraphRequest.ICallback, GraphRequest.IGraphJSONObjectCallback, GraphRequest.IGraphJSONArrayCallback, FacebookSdk.IInitializeCallback
+		{
+			public readonly List<string> Calls = new List<string> ();
+			public readonly ManualResetEventSlim Done = new ManualResetEventSlim ();
+
+			public void OnCompleted (GraphResponse p0)
+			{
+				lock (Calls)
+					Calls.Add (p0.RawResponse);
+				Done.Set ();
+			}
+
+			public void OnCompleted (JSONObject p0, GraphResponse p1) => Calls.Add ("object " + p0?.OptString ("name"));
+			public void OnCompleted (JSONArray p0, GraphResponse p1) => Calls.Add ("array " + p0?.Length ());
+			public void OnInitialized () => Calls.Add ("initialized " + FacebookSdk.IsInitialized);
+		}
+
+		static AccessToken User (string name)
+		{
+			GraphApi.AddUser ("token-" + name, "{\"id\":\"" + name + "\",\"name\":\"" + name + "\"}");
+			return new AccessToken ("token-" + name, "app", name, new[] { "public_profile" }, null, null, null, null);
+		}
+
+		[Fact]
+		public void FacebookSdkKeepsItsSettingsFromInitialization ()
+		{
+			var context = new Context ();
+			var callbacks = new Callbacks ();
+			Assert.Contains ("not been initialized", Assert.Throws<FacebookException> (() => FacebookSdk.ApplicationId).Message);
+			Assert.Throws<FacebookException> (() => FacebookSdk.SdkInitialize (context));
+			Assert.False (FacebookSdk.IsInitialized);
+
+			GraphApi.Put ("{\"id\":\"4321\"}");
+			FacebookSdk.ApplicationId = "4321";
+			FacebookSdk.ClientToken = "secret";
+			FacebookSdk.SdkInitialize (context, 0x2000, callbacks);
+			Assert.Equal (new[] { "initialized True" }, callbacks.Calls);
+			Assert.Equal ("4321", FacebookSdk.ApplicationId);
+			Assert.Same (context, FacebookSdk.ApplicationContext);
+			Assert.Equal (new[] { true, true, false, false }, new[] { 0x2000, 0x2063, 0x2064, 0x1fff }.Select (FacebookSdk.IsFacebookRequestCode));
+			Assert.Throws<FacebookException> (() => FacebookSdk.SdkInitialize (context, 0x3000));
+
+			FacebookSdk.AddLoggingBehavior (LoggingBehavior.Requests);
+			Assert.False (FacebookSdk.IsLoggingBehaviorEnabled (LoggingBehavior.Requests));
+			FacebookSdk.IsDebugEnabled = true;
+			Assert.True (FacebookSdk.IsLoggingBehaviorEnabled (LoggingBehavior.Requests));
+			FacebookSdk.RemoveLoggingBehavior (LoggingBehavior.Requests);
+			Assert.Equal (new[] { "DEVELOPER_ERRORS" }, FacebookSdk.LoggingBehaviors.Select (b => b.ToString ()));
+
+			var install = FacebookSdk.PublishInstallAsync (context, "4321");
+			Assert.Contains ("\"id\"", ((GraphResponse) install.Result).RawResponse);
+			Assert.Null (FacebookSdk.PublishInstallAsync (context, "4321").Result);
+		}
+
+		[Fact]
+		public void GraphRequestsReadCreateAndDeleteThroughCallbacks ()
+		{
+			var token = User ("ann");
+			User ("ben");
+			GraphApi.AddEdge ("ann", "friends", "ben");
+			var callbacks = new Callbacks ();
+			GraphRequest.NewMeRequest (token, callbacks).ExecuteAndWait ();
+			GraphRequest.NewMyFriendsRequest (token, callbacks).ExecuteAndWait ();
+			Assert.Equal (new[] { "object ann", "array 1" }, callbacks.Calls);
+
+			var post = GraphRequest.NewPostRequest (token, "me/feed", new JSONObject ("{\"message\":\"hi\"}"), callbacks);
+			var id = post.ExecuteAndWait ().JSONObject.OptString ("id");
+			Assert.Same (callbacks, post.Callback);
+			Assert.Equal ("hi", GraphRequest.NewGraphPathRequest (token, id, null).ExecuteAndWait ().JSONObject.OptString ("message"));
+			GraphRequest.NewDeleteObjectRequest (token, id, callbacks).ExecuteAndWait ();
+			Assert.Contains ("803", GraphRequest.NewGraphPathRequest (token, id, null).ExecuteAndWait ().RawResponse);
+		}
+
+		[Fact]
+		public void BatchesConnectionsAndAsyncTasksCallEachRequestBack ()
+		{
+			var token = User ("cid");
+			var callbacks = new Callbacks ();
+			var me = GraphRequest.NewGraphPathRequest (token, "me", callbacks);
+			var responses = GraphRequest.ExecuteBatchAndWait (new GraphRequestBatch (me, GraphRequest.NewGraphPathRequest (token, "nobody", callbacks))).Cast<GraphResponse> ().ToList ();
+			Assert.Same (me, responses [0].Request);
+			Assert.Equal ("cid", responses [0].JSONObject.OptString ("name"));
+			Assert.Null (responses [1].JSONObject);
+			Assert.Equal (2, callbacks.Calls.Count);
+
+			var connection = GraphRequest.ToHttpConnection (new List<GraphRequest> { me });
+			Assert.Single (GraphRequest.ExecuteConnectionAndWait (connection, new List<GraphRequest> { me }));
+			Assert.Throws<FacebookException> (() => GraphRequest.ExecuteConnectionAndWait (connection, new GraphRequestBatch (me, me)));
+
+			callbacks.Done.Reset ();
+			Assert.NotNull (me.ExecuteAsync ());
+			Assert.True (callbacks.Done.Wait (5000));
+
+			var json = new Callbacks ();
+			GraphRequest.NewMeRequest (token, json).Callback.OnCompleted (responses [0]);
+			Assert.Equal (new[] { "object cid" }, json.Calls);
+		}
+
+		[Fact]
+		public void RequestsWithoutATokenOrPathOrRequestsFail ()
+		{
+			var missing = GraphRequest.NewGraphPathRequest (null, "me", null).ExecuteAndWait ();
+			Assert.Null (missing.JSONObject);
+			Assert.Contains ("\"error\"", missing.RawResponse);
+			var invalid = new AccessToken ("expired", "app", "x", null, null, null, null, null);
+			Assert.Contains ("190", GraphRequest.NewGraphPathRequest (invalid, "me", null).ExecuteAndWait ().RawResponse);
+			Assert.Contains ("803", GraphRequest.NewGraphPathRequest (User ("dee"), "me/a/b", null).ExecuteAndWait ().RawResponse);
+			Assert.Throws<FacebookException> (() => GraphRequest.NewPlacesSearchRequest (User ("dee"), null, 100, 5, "", null));
+			Assert.Throws<Java.Lang.RuntimeException> (() => GraphRequest.ExecuteBatchAndWait (new GraphRequest [0]));
+			Assert.Throws<Java.Lang.RuntimeException> (() => GraphRequest.ExecuteBatchAsync (new GraphRequest[] { null }));
+		}
+	}
+}
