@@ -55,6 +55,15 @@ namespace App
 		}
 	}
 
+	class ResultCallback : Java.Lang.Object, Xamarin.Facebook.Internal.CallbackManagerImpl.ICallback
+	{
+		public bool OnActivityResult (int p0, Intent p1)
+		{
+			Console.WriteLine ($"J7 callback got result {p0}, data {p1 != null}");
+			return true;
+		}
+	}
+
 	static class Program
 	{
 		static void Main ()
@@ -71,6 +80,9 @@ namespace App
 			GraphApi.Put ("{\"id\":\"10\",\"name\":\"Cafe Blue\",\"location\":{\"latitude\":52.52,\"longitude\":13.40}}");
 			RunFacebookSdk (context);
 			RunGraphRequests (context);
+			ICallbackManager manager = new Xamarin.Facebook.Internal.CallbackManagerImpl ();
+			Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterStaticCallback (0x1001, new ResultCallback ());
+			Console.WriteLine ($"J7 request code 0x1001 handled: {manager.OnActivityResult (0x1001, -1, new Intent ())}, 0x1002 handled: {manager.OnActivityResult (0x1002, -1, null)}");
 		}
 
 		static void RunFacebookSdk (Context context)

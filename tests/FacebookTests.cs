@@ -12,7 +12,7 @@ namespace Backend.Tests
 {
 	public class FacebookTests
 	{
-		class Callbacks : Java.Lang.Object, GraphRequest.ICallback, GraphRequest.IGraphJSONObjectCallback, GraphRequest.IGraphJSONArrayCallback, FacebookSdk.IInitializeCallback
+		class Callbacks : Java.Lang.Object, GraphRequest.ICallback, GraphRequest.IGraphJSONObjectCallback, GraphRequest.IGraphJSONArrayCallback, FacebookSdk.IInitializeCallback, Xamarin.Facebook.Internal.CallbackManagerImpl.ICallback
 		{
 			public readonly List<string> Calls = new List<string> ();
 			public readonly ManualResetEventSlim Done = new ManualResetEventSlim ();
@@ -27,6 +27,12 @@ namespace Backend.Tests
 			public void OnCompleted (JSONObject p0, GraphResponse p1) => Calls.Add ("object " + p0?.OptString ("name"));
 			public void OnCompleted (JSONArray p0, GraphResponse p1) => Calls.Add ("array " + p0?.Length ());
 			public void OnInitialized () => Calls.Add ("initialized " + FacebookSdk.IsInitialized);
+
+			public bool OnActivityResult (int p0, Intent p1)
+			{
+				Calls.Add ("result " + p0 + " " + (p1 != null));
+				return p0 != 0;
+			}
 		}
 
 		static AccessToken User (string name)
@@ -108,6 +114,22 @@ namespace Backend.Tests
 			var json = new Callbacks ();
 			GraphRequest.NewMeRequest (token, json).Callback.OnCompleted (responses [0]);
 			Assert.Equal (new[] { "object cid" }, json.Calls);
+		}
+
+		[Fact]
+		public void CallbackManagerHandsAResultToTheCallbackOfItsRequestCode ()
+		{
+			ICallbackManager manager = new Xamarin.Facebook.Internal.CallbackManagerImpl ();
+			Callbacks first = new Callbacks (), second = new Callbacks ();
+			Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterStaticCallback (7001, first);
+			Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterStaticCallback (7001, second);
+			Assert.True (manager.OnActivityResult (7001, -1, new Intent ()));
+			Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterCallback (7001, second);
+			Assert.False (manager.OnActivityResult (7001, 0, null));
+			Assert.False (manager.OnActivityResult (7999, -1, null));
+			Assert.Equal (new[] { "result -1 True" }, first.Calls);
+			Assert.Equal (new[] { "result 0 False" }, second.Calls);
+			Assert.Throws<Java.Lang.RuntimeException> (() => Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterCallback (7002, null));
 		}
 
 		[Fact]

@@ -232,3 +232,50 @@ namespace Jvm
 		}
 	}
 }
+
+namespace Jvm
+{
+	[Java ("com/facebook/CallbackManager")]
+	public interface CallbackManagerJ
+	{
+		bool onActivityResult (int requestCode, int resultCode, IntentJ data);
+	}
+
+	/// <summary>Keeps activity result callbacks by request code; one registered by registerCallback is asked before a static one.</summary>
+	[Java ("com/facebook/internal/CallbackManagerImpl")]
+	public sealed class CallbackManagerImplJ : JObject, CallbackManagerJ
+	{
+		static readonly Dictionary<int, CallbackJ> callbacks = new Dictionary<int, CallbackJ> (), staticCallbacks = new Dictionary<int, CallbackJ> ();
+
+		[Java ("com/facebook/internal/CallbackManagerImpl$Callback")]
+		public interface CallbackJ
+		{
+			bool onActivityResult (int resultCode, IntentJ data);
+		}
+
+		public CallbackManagerImplJ () { }
+
+		static CallbackJ NotNull (CallbackJ callback) => callback ?? throw new IllegalArgumentExceptionJ ("Argument 'callback' cannot be null").Throw ();
+
+		public static void registerCallback (int requestCode, CallbackJ callback)
+		{
+			lock (callbacks)
+				callbacks [requestCode] = NotNull (callback);
+		}
+
+		/// <summary>The first static callback for a request code stays.</summary>
+		public static void registerStaticCallback (int requestCode, CallbackJ callback)
+		{
+			lock (callbacks)
+				staticCallbacks.TryAdd (requestCode, NotNull (callback));
+		}
+
+		public bool onActivityResult (int requestCode, int resultCode, IntentJ data)
+		{
+			CallbackJ callback;
+			lock (callbacks)
+				callback = callbacks.GetValueOrDefault (requestCode) ?? staticCallbacks.GetValueOrDefault (requestCode);
+			return callback != null && callback.onActivityResult (resultCode, data);
+		}
+	}
+}
