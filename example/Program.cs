@@ -83,6 +83,15 @@ namespace App
 			ICallbackManager manager = new Xamarin.Facebook.Internal.CallbackManagerImpl ();
 			Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterStaticCallback (0x1001, new ResultCallback ());
 			Console.WriteLine ($"J7 request code 0x1001 handled: {manager.OnActivityResult (0x1001, -1, new Intent ())}, 0x1002 handled: {manager.OnActivityResult (0x1002, -1, null)}");
+			var like = new Xamarin.Facebook.Share.Widget.LikeView (context);
+			like.Error += (sender, e) => Console.WriteLine ($"J9 LikeView error: {e.P0.Message}");
+			like.PerformClick ();
+			like.SetObjectIdAndType ("10", Xamarin.Facebook.Share.Widget.LikeView.ObjectType.Page);
+			like.SetLikeViewStyle (Xamarin.Facebook.Share.Widget.LikeView.Style.Button);
+			like.SetHorizontalAlignment (Xamarin.Facebook.Share.Widget.LikeView.HorizontalAlignment.ValueOf ("RIGHT"));
+			AccessToken.CurrentAccessToken = new AccessToken ("token-ann", "1234", "1", new[] { "public_profile" }, null, null, null, null);
+			like.PerformClick ();
+			Console.WriteLine ($"J9 {like}; liked by Ann: {GraphRequest.NewGraphPathRequest (AccessToken.CurrentAccessToken, "10/likes", null).ExecuteAndWait ().RawResponse}; styles {string.Join (", ", (object[]) Xamarin.Facebook.Share.Widget.LikeView.Style.Values ())}");
 		}
 
 		static void RunFacebookSdk (Context context)

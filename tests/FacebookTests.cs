@@ -6,6 +6,7 @@ using Android.Content;
 using Jvm;
 using Org.Json;
 using Xamarin.Facebook;
+using Xamarin.Facebook.Share.Widget;
 using Xunit;
 
 namespace Backend.Tests
@@ -130,6 +131,35 @@ namespace Backend.Tests
 			Assert.Equal (new[] { "result -1 True" }, first.Calls);
 			Assert.Equal (new[] { "result 0 False" }, second.Calls);
 			Assert.Throws<Java.Lang.RuntimeException> (() => Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterCallback (7002, null));
+		}
+
+		[Fact]
+		public void LikeViewKeepsItsSettingsAndReportsErrorsToItsListener ()
+		{
+			var view = new LikeView (new Context ());
+			Assert.True (view.PerformClick ());
+			var errors = new List<string> ();
+			view.Error += (sender, e) => errors.Add (e.P0.Message);
+			view.PerformClick ();
+			view.SetObjectIdAndType ("page-9", LikeView.ObjectType.Page);
+			view.PerformClick ();
+			Assert.Equal (2, errors.Count);
+			Assert.Contains ("object id", errors [0]);
+
+			GraphApi.Put ("{\"id\":\"page-9\"}");
+			AccessToken.CurrentAccessToken = User ("eve");
+			view.PerformClick ();
+			view.Enabled = false;
+			Assert.False (view.PerformClick ());
+			Assert.Equal (2, errors.Count);
+
+			view.SetLikeViewStyle (LikeView.Style.ValueOf ("BOX_COUNT"));
+			view.SetAuxiliaryViewPosition (LikeView.AuxiliaryViewPosition.Inline);
+			view.SetHorizontalAlignment (LikeView.HorizontalAlignment.Left);
+			view.SetForegroundColor (7);
+			Assert.Equal ("LikeView page-9 (PAGE, BOX_COUNT, INLINE, LEFT, color 7)", view.ToString ());
+			Assert.Equal (new[] { 0, 1, 2 }, LikeView.ObjectType.Values ().Select (t => t.Value));
+			Assert.Throws<Java.Lang.RuntimeException> (() => LikeView.HorizontalAlignment.ValueOf ("MIDDLE"));
 		}
 
 		[Fact]

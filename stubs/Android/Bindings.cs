@@ -166,6 +166,13 @@ namespace Android.Views
 		public View (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			=> Create ("(Landroid/content/Context;)V", new JValue (context));
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public bool Enabled {
+			get => JNIEnv.CallBooleanMethod (Handle, Method ("isEnabled", "()Z"));
+			set => JNIEnv.CallVoidMethod (Handle, Method ("setEnabled", "(Z)V"), new JValue (value));
+		}
+
+		public bool PerformClick () => JNIEnv.CallBooleanMethod (Handle, Method ("performClick", "()Z"));
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]

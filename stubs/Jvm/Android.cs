@@ -209,6 +209,10 @@ namespace Jvm
 	{
 		public ViewJ (ContextJ context) { }
 		ViewGroupJ.LayoutParamsJ layoutParams;
+		bool enabled = true;
+		public bool isEnabled () => enabled;
+		public void setEnabled (bool value) => enabled = value;
+		public virtual bool performClick () => false;
 		public ViewGroupJ.LayoutParamsJ getLayoutParams () => layoutParams;
 		public void setLayoutParams (ViewGroupJ.LayoutParamsJ value) => layoutParams = value;
 	}

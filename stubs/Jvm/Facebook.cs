@@ -279,3 +279,91 @@ namespace Jvm
 		}
 	}
 }
+
+namespace Jvm
+{
+	/// <summary>A like button for one object: a click likes it for the current user, and a failure goes to the error listener.</summary>
+	[Java ("com/facebook/share/widget/LikeView")]
+	public class LikeViewJ : FrameLayoutJ
+	{
+		string objectId;
+		ObjectTypeJ objectType = ObjectTypeJ.DEFAULT;
+		StyleJ style = StyleJ.STANDARD;
+		AuxiliaryViewPositionJ auxiliaryViewPosition = AuxiliaryViewPositionJ.BOTTOM;
+		HorizontalAlignmentJ horizontalAlignment = HorizontalAlignmentJ.CENTER;
+		int foregroundColor = -1;
+		object fragment;
+		OnErrorListenerJ onErrorListener;
+
+		[Java ("com/facebook/share/widget/LikeView$OnErrorListener")]
+		public interface OnErrorListenerJ
+		{
+			void onError (FacebookExceptionJ error);
+		}
+
+		public LikeViewJ (ContextJ context) : base (context) { }
+
+		public OnErrorListenerJ getOnErrorListener () => onErrorListener;
+		public void setOnErrorListener (OnErrorListenerJ value) => onErrorListener = value;
+		public void setObjectIdAndType (string objectId, ObjectTypeJ objectType) { this.objectId = objectId; this.objectType = objectType ?? ObjectTypeJ.DEFAULT; }
+		public void setLikeViewStyle (StyleJ value) => style = value ?? StyleJ.STANDARD;
+		public void setAuxiliaryViewPosition (AuxiliaryViewPositionJ value) => auxiliaryViewPosition = value ?? AuxiliaryViewPositionJ.BOTTOM;
+		public void setHorizontalAlignment (HorizontalAlignmentJ value) => horizontalAlignment = value ?? HorizontalAlignmentJ.CENTER;
+		public void setForegroundColor (int value) => foregroundColor = value;
+		public void setFragment (FragmentJ value) => fragment = value;
+		public void setFragment (SupportFragmentJ value) => fragment = value;
+
+		public override bool performClick ()
+		{
+			if (!isEnabled ())
+				return false;
+			var error = string.IsNullOrEmpty (objectId) ? "Unsupported: the LikeView has no object id" : null;
+			if (error == null) {
+				var response = new GraphRequestJ (AccessTokenJ.getCurrentAccessToken (), objectId + "/likes", null, HttpMethodJ.POST, null).executeAndWait ();
+				error = (string) response.Error? ["message"];
+			}
+			if (error != null)
+				onErrorListener?.onError (new FacebookExceptionJ (error));
+			return true;
+		}
+
+		public override string toString ()
+			=> $"LikeView {objectId} ({objectType}, {style}, {auxiliaryViewPosition}, {horizontalAlignment}, color {foregroundColor}{(fragment == null ? "" : ", in " + fragment)})";
+
+		[Java ("com/facebook/share/widget/LikeView$Style")]
+		public sealed class StyleJ : EnumJ
+		{
+			public static readonly StyleJ STANDARD = new StyleJ (), BUTTON = new StyleJ (), BOX_COUNT = new StyleJ ();
+			public static StyleJ[] values () => Values<StyleJ> ();
+			public static StyleJ valueOf (string name) => ValueOf<StyleJ> (name);
+		}
+
+		[Java ("com/facebook/share/widget/LikeView$AuxiliaryViewPosition")]
+		public sealed class AuxiliaryViewPositionJ : EnumJ
+		{
+			public static readonly AuxiliaryViewPositionJ BOTTOM = new AuxiliaryViewPositionJ (), INLINE = new AuxiliaryViewPositionJ (), TOP = new AuxiliaryViewPositionJ ();
+			public static AuxiliaryViewPositionJ[] values () => Values<AuxiliaryViewPositionJ> ();
+			public static AuxiliaryViewPositionJ valueOf (string name) => ValueOf<AuxiliaryViewPositionJ> (name);
+		}
+
+		[Java ("com/facebook/share/widget/LikeView$HorizontalAlignment")]
+		public sealed class HorizontalAlignmentJ : EnumJ
+		{
+			public static readonly HorizontalAlignmentJ CENTER = new HorizontalAlignmentJ (), LEFT = new HorizontalAlignmentJ (), RIGHT = new HorizontalAlignmentJ ();
+			public static HorizontalAlignmentJ[] values () => Values<HorizontalAlignmentJ> ();
+			public static HorizontalAlignmentJ valueOf (string name) => ValueOf<HorizontalAlignmentJ> (name);
+		}
+
+		[Java ("com/facebook/share/widget/LikeView$ObjectType")]
+		public sealed class ObjectTypeJ : EnumJ
+		{
+			public static readonly ObjectTypeJ UNKNOWN = new ObjectTypeJ (0), OPEN_GRAPH = new ObjectTypeJ (1), PAGE = new ObjectTypeJ (2);
+			public static readonly ObjectTypeJ DEFAULT = UNKNOWN;
+			readonly int value;
+			ObjectTypeJ (int value) { this.value = value; }
+			public int getValue () => value;
+			public static ObjectTypeJ[] values () => Values<ObjectTypeJ> ();
+			public static ObjectTypeJ valueOf (string name) => ValueOf<ObjectTypeJ> (name);
+		}
+	}
+}

@@ -300,7 +300,7 @@ namespace Xamarin.Facebook.Share.Widget
 		}
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.share.widget']/class[@name='LikeView.AuxiliaryViewPosition']"
 		[global::Android.Runtime.Register ("com/facebook/share/widget/LikeView$AuxiliaryViewPosition", DoNotGenerateAcw=true)]
-		public sealed class AuxiliaryViewPosition : global::Java.Lang.Enum {
+		public sealed partial class AuxiliaryViewPosition : global::Java.Lang.Enum {
 			internal static IntPtr java_class_handle;
 			internal static new IntPtr class_ref {
 				get {
@@ -385,7 +385,7 @@ namespace Xamarin.Facebook.Share.Widget
 		}
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.share.widget']/class[@name='LikeView.HorizontalAlignment']"
 		[global::Android.Runtime.Register ("com/facebook/share/widget/LikeView$HorizontalAlignment", DoNotGenerateAcw=true)]
-		public sealed class HorizontalAlignment : global::Java.Lang.Enum {
+		public sealed partial class HorizontalAlignment : global::Java.Lang.Enum {
 			internal static IntPtr java_class_handle;
 			internal static new IntPtr class_ref {
 				get {
@@ -460,7 +460,7 @@ namespace Xamarin.Facebook.Share.Widget
 		}
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.share.widget']/class[@name='LikeView.ObjectType']"
 		[global::Android.Runtime.Register ("com/facebook/share/widget/LikeView$ObjectType", DoNotGenerateAcw=true)]
-		public sealed class ObjectType : global::Java.Lang.Enum {
+		public sealed partial class ObjectType : global::Java.Lang.Enum {
 			internal static IntPtr java_class_handle;
 			internal static new IntPtr class_ref {
 				get {
@@ -681,6 +681,7 @@ namespace Xamarin.Facebook.Share.Widget
 				this.p0 = p0;
 			}
 			FacebookException p0;
+			public FacebookException P0 { get { return p0; } }
 		}
 
 		/// <summary>
@@ -729,7 +730,7 @@ namespace Xamarin.Facebook.Share.Widget
 		}
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.share.widget']/class[@name='LikeView.Style']"
 		[global::Android.Runtime.Register ("com/facebook/share/widget/LikeView$Style", DoNotGenerateAcw=true)]
-		public sealed class Style : global::Java.Lang.Enum {
+		public sealed partial class Style : global::Java.Lang.Enum {
 			internal static IntPtr java_class_handle;
 			internal static new IntPtr class_ref {
 				get {
