@@ -64,6 +64,18 @@ namespace App
 		}
 	}
 
+	class LoginCallback : Java.Lang.Object, IFacebookCallback
+	{
+		public void OnSuccess (Java.Lang.Object p0)
+		{
+			var token = p0.JavaCast<Xamarin.Facebook.Login.LoginResult> ().AccessToken;
+			Console.WriteLine ($"J6 OnSuccess: user {token.UserId}, permissions {string.Join (", ", token.Permissions)}");
+		}
+
+		public void OnCancel () => Console.WriteLine ("J6 OnCancel");
+		public void OnError (FacebookException p0) => Console.WriteLine ($"J6 OnError: {p0.Message}");
+	}
+
 	static class Program
 	{
 		static void Main ()
@@ -83,6 +95,23 @@ namespace App
 			ICallbackManager manager = new Xamarin.Facebook.Internal.CallbackManagerImpl ();
 			Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterStaticCallback (0x1001, new ResultCallback ());
 			Console.WriteLine ($"J7 request code 0x1001 handled: {manager.OnActivityResult (0x1001, -1, new Intent ())}, 0x1002 handled: {manager.OnActivityResult (0x1002, -1, null)}");
+			var login = Xamarin.Facebook.Login.LoginManager.Instance;
+			login.RegisterCallback (manager, new LoginCallback ());
+			login.SetLoginBehavior (Xamarin.Facebook.Login.LoginBehavior.WebOnly).SetDefaultAudience (Xamarin.Facebook.Login.DefaultAudience.Friends);
+			login.LogInWithReadPermissions (new Android.App.Activity (), new[] { "public_profile", "user_friends" });
+			manager.OnActivityResult (FacebookSdk.CallbackRequestCodeOffset, -1, new Intent ().PutExtra ("access_token", "token-ann"));
+			login.LogInWithPublishPermissions (new Android.Support.V4.App.Fragment (), new[] { "publish_actions" });
+			manager.OnActivityResult (FacebookSdk.CallbackRequestCodeOffset, 0, null);
+			login.ResolveError (new Android.App.Fragment (), null);
+			manager.OnActivityResult (FacebookSdk.CallbackRequestCodeOffset, -1, null);
+			try {
+				login.LogInWithReadPermissions (new Android.App.Activity (), new[] { "publish_actions" });
+			} catch (FacebookException e) {
+				Console.WriteLine ($"J6 read login with a publish permission: {e.Message}");
+			}
+			Console.WriteLine ($"J6 behavior {login.LoginBehavior}, audience {login.DefaultAudience}; current user {AccessToken.CurrentAccessToken.UserId}");
+			login.LogOut ();
+			Console.WriteLine ($"J6 after LogOut current token {AccessToken.CurrentAccessToken?.ToString () ?? "null"}");
 			var like = new Xamarin.Facebook.Share.Widget.LikeView (context);
 			like.Error += (sender, e) => Console.WriteLine ($"J9 LikeView error: {e.P0.Message}");
 			like.PerformClick ();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using Android.Content;
+using Android.Runtime;
 using Jvm;
 using Org.Json;
 using Xamarin.Facebook;
@@ -11,9 +12,30 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	public class FacebookTests
+	public class FacebookTests : IClassFixture<FacebookTests.Sdk>
 	{
-		class Callbacks : Java.Lang.Object, GraphRequest.ICallback, GraphRequest.IGraphJSONObjectCallback, GraphRequest.IGraphJSONArrayCallback, FacebookSdk.IInitializeCallback, Xamarin.Facebook.Internal.CallbackManagerImpl.ICallback
+		/// <summary>Reads a setting and initializes before any test runs, as an app does at start.</summary>
+		public class Sdk
+		{
+			public readonly Context Context = new Context ();
+			public readonly Callbacks Initialized = new Callbacks ();
+			public readonly Exception BeforeInit, InitWithoutId;
+
+			public Sdk ()
+			{
+				BeforeInit = Record.Exception (() => FacebookSdk.ApplicationId);
+				InitWithoutId = Record.Exception (() => FacebookSdk.SdkInitialize (Context));
+				GraphApi.Put ("{\"id\":\"4321\"}");
+				FacebookSdk.ApplicationId = "4321";
+				FacebookSdk.ClientToken = "secret";
+				FacebookSdk.SdkInitialize (Context, 0x2000, Initialized);
+			}
+		}
+
+		readonly Sdk sdk;
+		public FacebookTests (Sdk sdk) { this.sdk = sdk; }
+
+		public class Callbacks : Java.Lang.Object, GraphRequest.ICallback, GraphRequest.IGraphJSONObjectCallback, GraphRequest.IGraphJSONArrayCallback, FacebookSdk.IInitializeCallback, Xamarin.Facebook.Internal.CallbackManagerImpl.ICallback, IFacebookCallback
 		{
 			public readonly List<string> Calls = new List<string> ();
 			public readonly ManualResetEventSlim Done = new ManualResetEventSlim ();
@@ -28,6 +50,15 @@ namespace Backend.Tests
 			public void OnCompleted (JSONObject p0, GraphResponse p1) => Calls.Add ("object " + p0?.OptString ("name"));
 			public void OnCompleted (JSONArray p0, GraphResponse p1) => Calls.Add ("array " + p0?.Length ());
 			public void OnInitialized () => Calls.Add ("initialized " + FacebookSdk.IsInitialized);
+
+			public void OnSuccess (Java.Lang.Object p0)
+			{
+				var token = p0.JavaCast<Xamarin.Facebook.Login.LoginResult> ().AccessToken;
+				Calls.Add ("success " + token.UserId + " " + string.Join (",", token.Permissions));
+			}
+
+			public void OnCancel () => Calls.Add ("cancel");
+			public void OnError (FacebookException p0) => Calls.Add ("error " + p0.Message);
 
 			public bool OnActivityResult (int p0, Intent p1)
 			{
@@ -45,17 +76,10 @@ namespace Backend.Tests
 		[Fact]
 		public void FacebookSdkKeepsItsSettingsFromInitialization ()
 		{
-			var context = new Context ();
-			var callbacks = new Callbacks ();
-			Assert.Contains ("not been initialized", Assert.Throws<FacebookException> (() => FacebookSdk.ApplicationId).Message);
-			Assert.Throws<FacebookException> (() => FacebookSdk.SdkInitialize (context));
-			Assert.False (FacebookSdk.IsInitialized);
-
-			GraphApi.Put ("{\"id\":\"4321\"}");
-			FacebookSdk.ApplicationId = "4321";
-			FacebookSdk.ClientToken = "secret";
-			FacebookSdk.SdkInitialize (context, 0x2000, callbacks);
-			Assert.Equal (new[] { "initialized True" }, callbacks.Calls);
+			var context = sdk.Context;
+			Assert.Contains ("not been initialized", Assert.IsType<FacebookException> (sdk.BeforeInit).Message);
+			Assert.IsType<FacebookException> (sdk.InitWithoutId);
+			Assert.Equal (new[] { "initialized True" }, sdk.Initialized.Calls);
 			Assert.Equal ("4321", FacebookSdk.ApplicationId);
 			Assert.Same (context, FacebookSdk.ApplicationContext);
 			Assert.Equal (new[] { true, true, false, false }, new[] { 0x2000, 0x2063, 0x2064, 0x1fff }.Select (FacebookSdk.IsFacebookRequestCode));
@@ -71,6 +95,31 @@ namespace Backend.Tests
 			var install = FacebookSdk.PublishInstallAsync (context, "4321");
 			Assert.Contains ("\"id\"", ((GraphResponse) install.Result).RawResponse);
 			Assert.Null (FacebookSdk.PublishInstallAsync (context, "4321").Result);
+		}
+
+		[Fact]
+		public void LoginEndsInTheCallbackRegisteredWithTheCallbackManager ()
+		{
+			var manager = new Xamarin.Facebook.Internal.CallbackManagerImpl ();
+			var login = Xamarin.Facebook.Login.LoginManager.Instance;
+			var results = new Callbacks ();
+			login.RegisterCallback (manager, results);
+			User ("fay");
+			var activity = new Android.App.Activity ();
+			login.LogInWithReadPermissions (activity, new[] { "email" });
+			Assert.True (manager.OnActivityResult (FacebookSdk.CallbackRequestCodeOffset, -1, new Intent ().PutExtra ("access_token", "token-fay")));
+			Assert.Equal ("fay", AccessToken.CurrentAccessToken.UserId);
+			login.LogInWithPublishPermissions (new Android.App.Fragment (), new[] { "publish_actions" });
+			manager.OnActivityResult (FacebookSdk.CallbackRequestCodeOffset, 0, null);
+			login.LogInWithReadPermissions (new Android.Support.V4.App.Fragment (), null);
+			manager.OnActivityResult (FacebookSdk.CallbackRequestCodeOffset, -1, new Intent ().PutExtra ("access_token", "stolen"));
+			Assert.Equal (new[] { "success fay email", "cancel", "error Invalid OAuth access token." }, results.Calls);
+
+			Assert.Throws<FacebookException> (() => login.LogInWithReadPermissions (activity, new[] { "publish_actions" }));
+			Assert.Throws<FacebookException> (() => login.LogInWithPublishPermissions (activity, new[] { "email" }));
+			login.LogOut ();
+			Assert.Null (AccessToken.CurrentAccessToken);
+			Assert.Equal ("EVERYONE", login.SetDefaultAudience (Xamarin.Facebook.Login.DefaultAudience.Everyone).DefaultAudience.ToString ());
 		}
 
 		[Fact]

@@ -34,6 +34,12 @@ namespace Android.Content
 	{
 		public Intent () { }
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Intent PutExtra (string name, string value)
+			=> GetObject<Intent> (JNIEnv.CallObjectMethod (Handle, Method ("putExtra", "(Ljava/lang/String;Ljava/lang/String;)Landroid/content/Intent;"), new JValue (JNIEnv.NewString (name)), new JValue (JNIEnv.NewString (value))), JniHandleOwnership.TransferLocalRef);
+
+		public string GetStringExtra (string name)
+			=> JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, Method ("getStringExtra", "(Ljava/lang/String;)Ljava/lang/String;"), new JValue (JNIEnv.NewString (name))), JniHandleOwnership.TransferLocalRef);
 	}
 }
 

@@ -51,25 +51,37 @@ namespace Jvm
 	[Java ("android/app/Activity")]
 	public class ActivityJ : ContextJ
 	{
+		/// <summary>The activities started for a result, with their request codes.</summary>
+		public readonly List<(IntentJ Intent, int RequestCode)> Started = new List<(IntentJ, int)> ();
 		public ActivityJ () { }
+		public void startActivityForResult (IntentJ intent, int requestCode) => Started.Add ((intent, requestCode));
 	}
 
 	[Java ("android/app/Fragment")]
 	public class FragmentJ : JObject
 	{
+		/// <summary>The activities started for a result, with their request codes.</summary>
+		public readonly List<(IntentJ Intent, int RequestCode)> Started = new List<(IntentJ, int)> ();
 		public FragmentJ () { }
+		public void startActivityForResult (IntentJ intent, int requestCode) => Started.Add ((intent, requestCode));
 	}
 
 	[Java ("android/support/v4/app/Fragment")]
 	public class SupportFragmentJ : JObject
 	{
+		/// <summary>The activities started for a result, with their request codes.</summary>
+		public readonly List<(IntentJ Intent, int RequestCode)> Started = new List<(IntentJ, int)> ();
 		public SupportFragmentJ () { }
+		public void startActivityForResult (IntentJ intent, int requestCode) => Started.Add ((intent, requestCode));
 	}
 
 	[Java ("android/content/Intent")]
 	public class IntentJ : JObject
 	{
+		readonly Dictionary<string, string> extras = new Dictionary<string, string> ();
 		public IntentJ () { }
+		public IntentJ putExtra (string name, string value) { extras [name] = value; return this; }
+		public string getStringExtra (string name) => extras.GetValueOrDefault (name);
 	}
 
 	[Java ("android/os/Bundle")]

@@ -367,3 +367,147 @@ namespace Jvm
 		}
 	}
 }
+
+namespace Jvm
+{
+	[Java ("com/facebook/FacebookCallback")]
+	public interface FacebookCallbackJ
+	{
+		void onSuccess (object result);
+		void onCancel ();
+		void onError (FacebookExceptionJ error);
+	}
+
+	[Java ("com/facebook/login/DefaultAudience")]
+	public sealed class DefaultAudienceJ : EnumJ
+	{
+		public static readonly DefaultAudienceJ NONE = new DefaultAudienceJ (), ONLY_ME = new DefaultAudienceJ (), FRIENDS = new DefaultAudienceJ (), EVERYONE = new DefaultAudienceJ ();
+		public static DefaultAudienceJ[] values () => Values<DefaultAudienceJ> ();
+		public static DefaultAudienceJ valueOf (string name) => ValueOf<DefaultAudienceJ> (name);
+	}
+
+	[Java ("com/facebook/login/LoginBehavior")]
+	public sealed class LoginBehaviorJ : EnumJ
+	{
+		public static readonly LoginBehaviorJ NATIVE_WITH_FALLBACK = new LoginBehaviorJ (), NATIVE_ONLY = new LoginBehaviorJ (), WEB_ONLY = new LoginBehaviorJ ();
+		public static LoginBehaviorJ[] values () => Values<LoginBehaviorJ> ();
+		public static LoginBehaviorJ valueOf (string name) => ValueOf<LoginBehaviorJ> (name);
+	}
+
+	[Java ("com/facebook/login/LoginResult")]
+	public sealed class LoginResultJ : JObject
+	{
+		readonly AccessTokenJ accessToken;
+		internal LoginResultJ (AccessTokenJ accessToken) { this.accessToken = accessToken; }
+		public AccessTokenJ getAccessToken () => accessToken;
+	}
+
+	/// <summary>Starts the login activity from the host's activity or fragment; the result comes back through
+	/// CallbackManagerImpl. The login activity (the sign-in service) answers with the access token of the user who
+	/// signed in, in the "access_token" extra of its result.</summary>
+	[Java ("com/facebook/login/LoginManager")]
+	public class LoginManagerJ : JObject
+	{
+		const int ResultOk = -1;
+		static LoginManagerJ instance;
+		DefaultAudienceJ defaultAudience = DefaultAudienceJ.FRIENDS;
+		LoginBehaviorJ loginBehavior = LoginBehaviorJ.NATIVE_WITH_FALLBACK;
+		List<object> pendingPermissions;
+
+		/// <summary>The activity result callback for logins started without a callback manager.</summary>
+		sealed class Result : JObject, CallbackManagerImplJ.CallbackJ
+		{
+			readonly FacebookCallbackJ callback;
+			internal Result (FacebookCallbackJ callback) { this.callback = callback; }
+			public bool onActivityResult (int resultCode, IntentJ data) => getInstance ().OnActivityResult (resultCode, data, callback);
+		}
+
+		static int RequestCode => FacebookSdkJ.getCallbackRequestCodeOffset ();
+
+		public static LoginManagerJ getInstance ()
+		{
+			lock (typeof (LoginManagerJ)) {
+				if (instance == null) {
+					CallbackManagerImplJ.registerStaticCallback (RequestCode, new Result (null));
+					instance = new LoginManagerJ ();
+				}
+				return instance;
+			}
+		}
+
+		public DefaultAudienceJ getDefaultAudience () => defaultAudience;
+		public LoginManagerJ setDefaultAudience (DefaultAudienceJ value) { defaultAudience = value; return this; }
+		public LoginBehaviorJ getLoginBehavior () => loginBehavior;
+		public LoginManagerJ setLoginBehavior (LoginBehaviorJ value) { loginBehavior = value; return this; }
+		public void logOut () => AccessTokenJ.setCurrentAccessToken (null);
+
+		public void registerCallback (CallbackManagerJ callbackManager, FacebookCallbackJ callback)
+		{
+			if (!(callbackManager is CallbackManagerImplJ))
+				throw new FacebookExceptionJ ("Unexpected CallbackManager, please use the provided Factory.").Throw ();
+			CallbackManagerImplJ.registerCallback (RequestCode, new Result (callback));
+		}
+
+		static bool IsPublishPermission (object permission)
+			=> permission is string p && (p.StartsWith ("publish") || p.StartsWith ("manage") || p == "ads_management" || p == "create_event" || p == "rsvp_event");
+
+		void LogIn (JObject host, CollectionJ permissions, bool publish)
+		{
+			var list = (permissions ?? (IEnumerable<object>) new object [0]).ToList ();
+			foreach (var p in list)
+				if (IsPublishPermission (p) != publish)
+					throw new FacebookExceptionJ (publish ? $"Cannot pass a read permission ({p}) to a request for publish authorization" : $"Cannot pass a publish or manage permission ({p}) to a request for read authorization").Throw ();
+			pendingPermissions = list;
+			var intent = new IntentJ ();
+			intent.putExtra ("permissions", string.Join (",", list));
+			intent.putExtra ("login_behavior", loginBehavior.name ());
+			intent.putExtra ("default_audience", defaultAudience.name ());
+			Start (host, intent);
+		}
+
+		static void Start (JObject host, IntentJ intent)
+		{
+			if (host is ActivityJ activity)
+				activity.startActivityForResult (intent, RequestCode);
+			else if (host is FragmentJ fragment)
+				fragment.startActivityForResult (intent, RequestCode);
+			else
+				((SupportFragmentJ) host).startActivityForResult (intent, RequestCode);
+		}
+
+		public void logInWithReadPermissions (ActivityJ activity, CollectionJ permissions) => LogIn (activity, permissions, false);
+		public void logInWithReadPermissions (FragmentJ fragment, CollectionJ permissions) => LogIn (fragment, permissions, false);
+		public void logInWithReadPermissions (SupportFragmentJ fragment, CollectionJ permissions) => LogIn (fragment, permissions, false);
+		public void logInWithPublishPermissions (ActivityJ activity, CollectionJ permissions) => LogIn (activity, permissions, true);
+		public void logInWithPublishPermissions (FragmentJ fragment, CollectionJ permissions) => LogIn (fragment, permissions, true);
+		public void logInWithPublishPermissions (SupportFragmentJ fragment, CollectionJ permissions) => LogIn (fragment, permissions, true);
+
+		/// <summary>Asks the user again for what the error response needs: a new login with the token's permissions.</summary>
+		void ResolveError (JObject host, GraphResponseJ response)
+			=> LogIn (host, new ArrayListJ ((IEnumerable<object>) AccessTokenJ.getCurrentAccessToken ()?.getPermissions () ?? new object [0]), false);
+
+		public void resolveError (ActivityJ activity, GraphResponseJ response) => ResolveError (activity, response);
+		public void resolveError (FragmentJ fragment, GraphResponseJ response) => ResolveError (fragment, response);
+		public void resolveError (SupportFragmentJ fragment, GraphResponseJ response) => ResolveError (fragment, response);
+
+		bool OnActivityResult (int resultCode, IntentJ data, FacebookCallbackJ callback)
+		{
+			var permissions = pendingPermissions;
+			pendingPermissions = null;
+			if (resultCode != ResultOk) {
+				callback?.onCancel ();
+				return true;
+			}
+			var token = data?.getStringExtra ("access_token");
+			var userId = token == null ? null : GraphApi.UserOf (token);
+			if (permissions == null || userId == null) {
+				callback?.onError (new FacebookExceptionJ (permissions == null || data == null ? "Unexpected call to LoginManager.onActivityResult" : "Invalid OAuth access token."));
+				return true;
+			}
+			var accessToken = new AccessTokenJ (token, FacebookSdkJ.getApplicationId (), userId, new ArrayListJ (permissions), null, null, null, null);
+			AccessTokenJ.setCurrentAccessToken (accessToken);
+			callback?.onSuccess (new LoginResultJ (accessToken));
+			return true;
+		}
+	}
+}

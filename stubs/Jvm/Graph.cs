@@ -33,6 +33,13 @@ namespace Jvm
 				users [accessToken] = (string) JsonNode.Parse (profileJson) ["id"];
 		}
 
+		/// <summary>The user an access token stands for, or null.</summary>
+		public static string UserOf (string accessToken)
+		{
+			lock (objects)
+				return users.GetValueOrDefault (accessToken);
+		}
+
 		/// <summary>Links an object to another on one of its edges, e.g. a user's friends.</summary>
 		public static void AddEdge (string id, string edge, string otherId)
 		{
