@@ -16,7 +16,11 @@ namespace Java.Lang
 
 		internal IntPtr Method (string name, string signature) => JNIEnv.GetMethodID (JNIEnv.GetObjectClass (handle), name, signature);
 
-		internal static IntPtr StaticMethod (string className, string name, string signature) => JNIEnv.GetStaticMethodID (JNIEnv.FindClass (className), name, signature);
+		internal static IntPtr CallStatic (string className, string name, string signature, params JValue[] args)
+		{
+			var cls = JNIEnv.FindClass (className);
+			return JNIEnv.CallStaticObjectMethod (cls, JNIEnv.GetStaticMethodID (cls, name, signature), args);
+		}
 	}
 }
 
@@ -114,7 +118,7 @@ namespace Android.Net
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public static Uri Parse (string uriString)
-			=> GetObject<Uri> (JNIEnv.CallStaticObjectMethod (JNIEnv.FindClass ("android/net/Uri"), StaticMethod ("android/net/Uri", "parse", "(Ljava/lang/String;)Landroid/net/Uri;"), new JValue (JNIEnv.NewString (uriString))), JniHandleOwnership.TransferLocalRef);
+			=> GetObject<Uri> (CallStatic ("android/net/Uri", "parse", "(Ljava/lang/String;)Landroid/net/Uri;", new JValue (JNIEnv.NewString (uriString))), JniHandleOwnership.TransferLocalRef);
 	}
 }
 
@@ -147,7 +151,7 @@ namespace Android.Graphics
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public static Bitmap CreateBitmap (int width, int height, Config config)
-			=> GetObject<Bitmap> (JNIEnv.CallStaticObjectMethod (JNIEnv.FindClass ("android/graphics/Bitmap"), StaticMethod ("android/graphics/Bitmap", "createBitmap", "(IILandroid/graphics/Bitmap$Config;)Landroid/graphics/Bitmap;"), new JValue (width), new JValue (height), new JValue (config)), JniHandleOwnership.TransferLocalRef);
+			=> GetObject<Bitmap> (CallStatic ("android/graphics/Bitmap", "createBitmap", "(IILandroid/graphics/Bitmap$Config;)Landroid/graphics/Bitmap;", new JValue (width), new JValue (height), new JValue (config)), JniHandleOwnership.TransferLocalRef);
 
 		[Register ("android/graphics/Bitmap$Config", DoNotGenerateAcw = true)]
 		public sealed class Config : Java.Lang.Enum

@@ -1,5 +1,5 @@
-// Stand-in for the Java side of the Facebook SDK: settings and init, access tokens and Graph requests, which are
-// answered by the in-memory Graph API of GraphApi.cs.
+// Stand-in for the Java side of the Facebook SDK: settings and init, access tokens, the callback manager, login (the
+// sign-in service answers through onActivityResult) and LikeView; Graph requests are in Graph.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -172,7 +172,8 @@ namespace Jvm
 					return new TaskJ (null);
 				var parameters = new BundleJ ();
 				parameters.putString ("event", "MOBILE_APP_INSTALL");
-				parameters.putString ("application_tracking_enabled", (!limitEventUsage.GetValueOrDefault (context)).ToString ().ToLowerInvariant ());
+				lock (limitEventUsage)
+					parameters.putString ("application_tracking_enabled", (!limitEventUsage.GetValueOrDefault (context)).ToString ().ToLowerInvariant ());
 				var response = new GraphRequestJ (null, applicationId + "/activities", parameters, HttpMethodJ.POST, null).executeAndWait ();
 				if (response.Error == null)
 					publishedInstalls.Add (applicationId);
@@ -231,10 +232,7 @@ namespace Jvm
 			public ShareOpenGraphObjectJ build () => new ShareOpenGraphObjectJ ((JsonObject) values.DeepClone ());
 		}
 	}
-}
 
-namespace Jvm
-{
 	[Java ("com/facebook/CallbackManager")]
 	public interface CallbackManagerJ
 	{
@@ -278,10 +276,7 @@ namespace Jvm
 			return callback != null && callback.onActivityResult (resultCode, data);
 		}
 	}
-}
 
-namespace Jvm
-{
 	/// <summary>A like button for one object: a click likes it for the current user, and a failure goes to the error listener.</summary>
 	[Java ("com/facebook/share/widget/LikeView")]
 	public class LikeViewJ : FrameLayoutJ
@@ -366,10 +361,7 @@ namespace Jvm
 			public static ObjectTypeJ valueOf (string name) => ValueOf<ObjectTypeJ> (name);
 		}
 	}
-}
 
-namespace Jvm
-{
 	[Java ("com/facebook/FacebookCallback")]
 	public interface FacebookCallbackJ
 	{
@@ -409,6 +401,7 @@ namespace Jvm
 	public class LoginManagerJ : JObject
 	{
 		const int ResultOk = -1;
+		static readonly object sync = new object ();
 		static LoginManagerJ instance;
 		DefaultAudienceJ defaultAudience = DefaultAudienceJ.FRIENDS;
 		LoginBehaviorJ loginBehavior = LoginBehaviorJ.NATIVE_WITH_FALLBACK;
@@ -426,7 +419,7 @@ namespace Jvm
 
 		public static LoginManagerJ getInstance ()
 		{
-			lock (typeof (LoginManagerJ)) {
+			lock (sync) {
 				if (instance == null) {
 					CallbackManagerImplJ.registerStaticCallback (RequestCode, new Result (null));
 					instance = new LoginManagerJ ();

@@ -17,20 +17,21 @@ namespace Jvm
 		static readonly Dictionary<string, string> users = new Dictionary<string, string> ();
 		static long lastId = 1000;
 
-		/// <summary>Stores an object under its "id".</summary>
-		public static void Put (string json)
+		/// <summary>Stores an object under its "id", which it returns.</summary>
+		public static string Put (string json)
 		{
 			var o = JsonNode.Parse (json).AsObject ();
 			lock (objects)
 				objects [(string) o ["id"]] = o;
+			return (string) o ["id"];
 		}
 
 		/// <summary>Stores a user's profile; the access token stands for that user.</summary>
 		public static void AddUser (string accessToken, string profileJson)
 		{
-			Put (profileJson);
+			var id = Put (profileJson);
 			lock (objects)
-				users [accessToken] = (string) JsonNode.Parse (profileJson) ["id"];
+				users [accessToken] = id;
 		}
 
 		/// <summary>The user an access token stands for, or null.</summary>

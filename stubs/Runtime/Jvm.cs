@@ -223,7 +223,7 @@ namespace Jvm
 		{
 			if (self is JObject j && j.Acw != null && Override (j.Acw, method.Name, Signature (method)) is Delegate d)
 				return CallManaged (d, self, args);
-			if (!method.DeclaringType.IsInstanceOfType (self))
+			if (self is AcwObject || !method.DeclaringType.IsInstanceOfType (self))
 				throw new JavaException (new ThrowableJ ("java.lang.AbstractMethodError: " + method.Name + Signature (method)));
 			return Invoke (method, self, args);
 		}
@@ -231,14 +231,9 @@ namespace Jvm
 		/// <summary>A virtual call: the managed override if the object's managed type has one, else the stand-in method.</summary>
 		public static object CallVirtual (object self, string name, object[] args)
 		{
-			var methods = self.GetType ().GetMethods ().Concat (self.GetType ().GetInterfaces ().SelectMany (i => i.GetMethods ()))
-				.Where (m => m.Name == name && m.GetParameters ().Length == args.Length).ToList ();
-			var sig = Signature (methods [0]);
-			if (self is JObject j && j.Acw != null && Override (j.Acw, name, sig) is Delegate d)
-				return CallManaged (d, self, args);
-			if (self is AcwObject)
-				throw new JavaException (new ThrowableJ ("java.lang.AbstractMethodError: " + name + sig));
-			return Invoke (methods [0], self, args);
+			var method = self.GetType ().GetMethods ().Concat (self.GetType ().GetInterfaces ().SelectMany (i => i.GetMethods ()))
+				.First (m => m.Name == name && m.GetParameters ().Length == args.Length);
+			return CallVirtual (self, method, args);
 		}
 
 		public static object Invoke (MethodBase m, object target, object[] args)
