@@ -1,5 +1,6 @@
 // Does the host's part: starts the runtime the way Android starts an app, then runs each job once and prints what came back.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Android.Runtime;
@@ -9,6 +10,8 @@ using Com.Syvetor.Basebehavior;
 using Jvm;
 using Org.Json;
 using Xamarin.Facebook;
+using Xamarin.Facebook.Share.Model;
+using Xamarin.Facebook.Share.Widget;
 
 namespace App
 {
@@ -57,9 +60,12 @@ namespace App
 
 	class ResultCallback : Java.Lang.Object, Xamarin.Facebook.Internal.CallbackManagerImpl.ICallback
 	{
+		readonly string job;
+		public ResultCallback (string job) { this.job = job; }
+
 		public bool OnActivityResult (int p0, Intent p1)
 		{
-			Console.WriteLine ($"J7 callback got result {p0}, data {p1 != null}");
+			Console.WriteLine ($"{job} callback got result {p0}, data {p1 != null}");
 			return true;
 		}
 	}
@@ -74,6 +80,36 @@ namespace App
 
 		public void OnCancel () => Console.WriteLine ("J6 OnCancel");
 		public void OnError (FacebookException p0) => Console.WriteLine ($"J6 OnError: {p0.Message}");
+	}
+
+	class ShareCallback : Java.Lang.Object, IFacebookCallback
+	{
+		public void OnSuccess (Java.Lang.Object p0) => Console.WriteLine ($"J8 OnSuccess: {p0}");
+		public void OnCancel () => Console.WriteLine ("J8 OnCancel");
+		public void OnError (FacebookException p0) => Console.WriteLine ($"J8 OnError: {p0.Message}");
+	}
+
+	/// <summary>A dialog written in C#, with one handler for the feed mode.</summary>
+	class FeedDialog : Xamarin.Facebook.Internal.FacebookDialogBase
+	{
+		public FeedDialog (Android.App.Activity p0) : base (p0, 0x3001) { }
+
+		protected override IList<ModeHandler> OrderedModeHandlers => new List<ModeHandler> { new FeedHandler (this) };
+
+		protected override Xamarin.Facebook.Internal.AppCall CreateBaseAppCall ()
+		{
+			Console.WriteLine ($"J8 C# CreateBaseAppCall for request code 0x{RequestCode:x}");
+			return new Xamarin.Facebook.Internal.AppCall (RequestCode);
+		}
+
+		protected override void RegisterCallbackImpl (Xamarin.Facebook.Internal.CallbackManagerImpl p0, IFacebookCallback p1)
+			=> Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterCallback (RequestCode, new ResultCallback ("J8 C# dialog"));
+
+		class FeedHandler : ModeHandler
+		{
+			public FeedHandler (Xamarin.Facebook.Internal.FacebookDialogBase p0) : base (p0) { }
+			public override Java.Lang.Object Mode => ShareDialog.Mode.Feed;
+		}
 	}
 
 	static class Program
@@ -93,8 +129,8 @@ namespace App
 			RunFacebookSdk (context);
 			RunGraphRequests (context);
 			ICallbackManager manager = new Xamarin.Facebook.Internal.CallbackManagerImpl ();
-			Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterStaticCallback (0x1001, new ResultCallback ());
-			Console.WriteLine ($"J7 request code 0x1001 handled: {manager.OnActivityResult (0x1001, -1, new Intent ())}, 0x1002 handled: {manager.OnActivityResult (0x1002, -1, null)}");
+			Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterStaticCallback (0x5001, new ResultCallback ("J7"));
+			Console.WriteLine ($"J7 request code 0x5001 handled: {manager.OnActivityResult (0x5001, -1, new Intent ())}, 0x5002 handled: {manager.OnActivityResult (0x5002, -1, null)}");
 			var login = Xamarin.Facebook.Login.LoginManager.Instance;
 			login.RegisterCallback (manager, new LoginCallback ());
 			login.SetLoginBehavior (Xamarin.Facebook.Login.LoginBehavior.WebOnly).SetDefaultAudience (Xamarin.Facebook.Login.DefaultAudience.Friends);
@@ -121,6 +157,32 @@ namespace App
 			AccessToken.CurrentAccessToken = new AccessToken ("token-ann", "1234", "1", new[] { "public_profile" }, null, null, null, null);
 			like.PerformClick ();
 			Console.WriteLine ($"J9 {like}; liked by Ann: {GraphRequest.NewGraphPathRequest (AccessToken.CurrentAccessToken, "10/likes", null).ExecuteAndWait ().RawResponse}; styles {string.Join (", ", (object[]) Xamarin.Facebook.Share.Widget.LikeView.Style.Values ())}");
+			RunShareDialogs (manager);
+		}
+
+		static void RunShareDialogs (ICallbackManager manager)
+		{
+			var dialog = new ShareDialog (new Android.App.Activity ());
+			dialog.RegisterCallback (manager, new ShareCallback ());
+			var link = new ShareLinkContent.Builder ().SetContentUrl (Android.Net.Uri.Parse ("https://example.org/menu")).Build ();
+			Console.WriteLine ($"J8 ShareDialog request code 0x{dialog.RequestCode:x}, can show: {string.Join (", ", ShareDialog.Mode.Values ().Select (m => m + " " + dialog.CanShow (link, m)))}");
+			dialog.Show (link, ShareDialog.Mode.Web);
+			manager.OnActivityResult (dialog.RequestCode, -1, null);
+			dialog.Show (link);
+			manager.OnActivityResult (dialog.RequestCode, 0, null);
+			dialog.ShouldFailOnDataError = true;
+			dialog.Show (new ShareLinkContent.Builder ().SetContentUrl (Android.Net.Uri.Parse ("file:///menu.pdf")).Build ());
+			manager.OnActivityResult (dialog.RequestCode, -1, null);
+			try {
+				dialog.Show (link, ShareDialog.Mode.Native);
+			} catch (FacebookException e) {
+				Console.WriteLine ($"J8 native share: {e.Message}");
+			}
+			var feed = new FeedDialog (new Android.App.Activity ());
+			feed.RegisterCallback (manager, new ShareCallback ());
+			Console.WriteLine ($"J8 C# dialog can show in FEED {feed.CanShowImpl (link, ShareDialog.Mode.Feed)}, in WEB {feed.CanShowImpl (link, ShareDialog.Mode.Web)}");
+			feed.Show (link);
+			manager.OnActivityResult (0x3001, -1, new Intent ());
 		}
 
 		static void RunFacebookSdk (Context context)

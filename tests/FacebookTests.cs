@@ -7,6 +7,8 @@ using Android.Runtime;
 using Jvm;
 using Org.Json;
 using Xamarin.Facebook;
+using Xamarin.Facebook.Internal;
+using Xamarin.Facebook.Share.Model;
 using Xamarin.Facebook.Share.Widget;
 using Xunit;
 
@@ -53,8 +55,8 @@ namespace Backend.Tests
 
 			public void OnSuccess (Java.Lang.Object p0)
 			{
-				var token = p0.JavaCast<Xamarin.Facebook.Login.LoginResult> ().AccessToken;
-				Calls.Add ("success " + token.UserId + " " + string.Join (",", token.Permissions));
+				var token = (p0 as Xamarin.Facebook.Login.LoginResult)?.AccessToken;
+				Calls.Add ("success " + (token == null ? p0.ToString () : token.UserId + " " + string.Join (",", token.Permissions)));
 			}
 
 			public void OnCancel () => Calls.Add ("cancel");
@@ -66,6 +68,36 @@ namespace Backend.Tests
 				return p0 != 0;
 			}
 		}
+
+		/// <summary>A dialog written in C#: Java asks it for its mode handlers, app call and callback registration.</summary>
+		sealed class Dialog : FacebookDialogBase
+		{
+			public readonly List<string> Started = new List<string> ();
+			public Dialog (Android.App.Activity p0, int p1) : base (p0, p1) { }
+			public Dialog (FragmentWrapper p0, int p1) : base (p0, p1) { }
+			protected override IList<ModeHandler> OrderedModeHandlers => new List<ModeHandler> { new Handler (this) };
+			protected override AppCall CreateBaseAppCall () => new AppCall (RequestCode);
+			protected override void RegisterCallbackImpl (CallbackManagerImpl p0, IFacebookCallback p1) => CallbackManagerImpl.RegisterCallback (RequestCode, (CallbackManagerImpl.ICallback) p1);
+
+			public override void StartActivityForResult (Intent p0, int p1)
+			{
+				Started.Add (p0.GetStringExtra ("mode") + " " + p1);
+				base.StartActivityForResult (p0, p1);
+			}
+
+			sealed class Handler : ModeHandler
+			{
+				public Handler (FacebookDialogBase p0) : base (p0) { }
+				public override Java.Lang.Object Mode => ShareDialog.Mode.Web;
+			}
+		}
+
+		sealed class Manager : Java.Lang.Object, ICallbackManager
+		{
+			public bool OnActivityResult (int p0, int p1, Intent p2) => false;
+		}
+
+		static ShareLinkContent Link (string url) => new ShareLinkContent.Builder ().SetContentUrl (Android.Net.Uri.Parse (url)).Build ();
 
 		static AccessToken User (string name)
 		{
@@ -180,6 +212,71 @@ namespace Backend.Tests
 			Assert.Equal (new[] { "result -1 True" }, first.Calls);
 			Assert.Equal (new[] { "result 0 False" }, second.Calls);
 			Assert.Throws<Java.Lang.RuntimeException> (() => Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterCallback (7002, null));
+		}
+
+		[Fact]
+		public void ShareDialogPostsTheLinkWhenTheShareScreenAnswers ()
+		{
+			var token = AccessToken.CurrentAccessToken = User ("gus");
+			var dialog = new ShareDialog (new Android.App.Activity ());
+			var manager = new CallbackManagerImpl ();
+			var results = new Callbacks ();
+			dialog.RegisterCallback (manager, results);
+			var link = Link ("https://example.org/a");
+			var modes = new[] { ShareDialog.Mode.Native, ShareDialog.Mode.Web, ShareDialog.Mode.Feed, ShareDialog.Mode.ValueOf ("AUTOMATIC") };
+			Assert.Equal (new[] { false, true, true, true }, modes.Select (m => dialog.CanShow (link, m)));
+			var handlers = (IList<FacebookDialogBase.ModeHandler>) typeof (ShareDialog).GetProperty ("OrderedModeHandlers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue (dialog);
+			Assert.Equal ("NATIVE WEB FEED", string.Join (" ", handlers.Select (h => h.Mode)));
+
+			dialog.Show (link, ShareDialog.Mode.Feed);
+			Assert.True (manager.OnActivityResult (dialog.RequestCode, -1, null));
+			var id = results.Calls.Single ().Split (' ').Last ();
+			Assert.Equal ("https://example.org/a", GraphRequest.NewGraphPathRequest (token, id, null).ExecuteAndWait ().JSONObject.OptString ("link"));
+			new ShareDialog (new Android.App.Fragment ()).Show (link);
+			dialog.Show (link);
+			manager.OnActivityResult (dialog.RequestCode, 0, null);
+			manager.OnActivityResult (dialog.RequestCode, -1, null);
+			Assert.Equal (new[] { "cancel", "error Unexpected call to ShareDialog.onActivityResult" }, results.Calls.Skip (1));
+			Assert.Throws<FacebookException> (() => dialog.Show (link, ShareDialog.Mode.Native));
+		}
+
+		[Fact]
+		public void ShareDialogFailsOnALinkItCannotFetchOnlyWhenAsked ()
+		{
+			AccessToken.CurrentAccessToken = User ("hal");
+			var dialog = new ShareDialog (new Android.Support.V4.App.Fragment ());
+			var manager = new CallbackManagerImpl ();
+			var results = new Callbacks ();
+			dialog.RegisterCallback (manager, results);
+			dialog.ShouldFailOnDataError = true;
+			dialog.Show (Link ("ftp://example.org/a"));
+			manager.OnActivityResult (dialog.RequestCode, -1, null);
+			dialog.ShouldFailOnDataError = false;
+			dialog.Show (Link ("ftp://example.org/a"));
+			manager.OnActivityResult (dialog.RequestCode, -1, null);
+			Assert.StartsWith ("error The link can't be fetched", results.Calls [0]);
+			Assert.StartsWith ("success Sharer.Result ", results.Calls [1]);
+		}
+
+		[Fact]
+		public void JavaCallsACSharpDialogForItsModeHandlersAppCallAndCallback ()
+		{
+			var dialog = new Dialog (new FragmentWrapper (new Android.App.Fragment ()), 42);
+			var link = Link ("https://example.org/b");
+			Assert.True (dialog.CanShow (link));
+			Assert.True (dialog.CanShowImpl (link, ShareDialog.Mode.Web));
+			Assert.False (dialog.CanShowImpl (link, ShareDialog.Mode.Feed));
+			var manager = new CallbackManagerImpl ();
+			var results = new Callbacks ();
+			dialog.RegisterCallback (manager, results, 43);
+			dialog.Show (link);
+			Assert.True (manager.OnActivityResult (43, -1, new Intent ()));
+			Assert.Equal (new[] { "WEB 43" }, dialog.Started);
+			Assert.Equal (new[] { "result -1 True" }, results.Calls);
+
+			Assert.Throws<Java.Lang.RuntimeException> (() => dialog.SetRequestCode (FacebookSdk.CallbackRequestCodeOffset));
+			Assert.Throws<FacebookException> (() => dialog.RegisterCallback (new Manager (), results));
+			Assert.Throws<FacebookException> (() => new Dialog (new Android.App.Activity (), 44).ShowImpl (link, ShareDialog.Mode.Feed));
 		}
 
 		[Fact]
