@@ -10,17 +10,19 @@ namespace Jvm
 	[Java ("com/facebook/internal/FragmentWrapper")]
 	public sealed class FragmentWrapperJ : JObject
 	{
-		readonly FragmentJ fragment;
-		readonly SupportFragmentJ supportFragment;
-		public FragmentWrapperJ (FragmentJ fragment) { this.fragment = fragment; }
-		public FragmentWrapperJ (SupportFragmentJ fragment) { supportFragment = fragment; }
+		internal readonly JObject Fragment;
+		public FragmentWrapperJ (FragmentJ fragment) { Fragment = fragment; }
+		public FragmentWrapperJ (SupportFragmentJ fragment) { Fragment = fragment; }
 
-		public void startActivityForResult (IntentJ intent, int requestCode)
+		/// <summary>Starts an activity for a result from an activity, an Android fragment or a support fragment.</summary>
+		internal static void Start (JObject host, IntentJ intent, int requestCode)
 		{
-			if (fragment != null)
+			if (host is ActivityJ activity)
+				activity.startActivityForResult (intent, requestCode);
+			else if (host is FragmentJ fragment)
 				fragment.startActivityForResult (intent, requestCode);
 			else
-				supportFragment.startActivityForResult (intent, requestCode);
+				((SupportFragmentJ) host).startActivityForResult (intent, requestCode);
 		}
 	}
 
@@ -92,13 +94,7 @@ namespace Jvm
 			Up ("startActivityForResult", appCall.getRequestIntent (), appCall.getRequestCode ());
 		}
 
-		public void startActivityForResult (IntentJ intent, int requestCode)
-		{
-			if (fragmentWrapper != null)
-				fragmentWrapper.startActivityForResult (intent, requestCode);
-			else
-				activity.startActivityForResult (intent, requestCode);
-		}
+		public void startActivityForResult (IntentJ intent, int requestCode) => FragmentWrapperJ.Start (fragmentWrapper?.Fragment ?? activity, intent, requestCode);
 
 		/// <summary>Shows content in one mode; by default it can show any content, with the dialog's base app call.</summary>
 		[Java ("com/facebook/internal/FacebookDialogBase$ModeHandler")]

@@ -455,17 +455,7 @@ namespace Jvm
 			intent.putExtra ("permissions", string.Join (",", list));
 			intent.putExtra ("login_behavior", loginBehavior.name ());
 			intent.putExtra ("default_audience", defaultAudience.name ());
-			Start (host, intent);
-		}
-
-		static void Start (JObject host, IntentJ intent)
-		{
-			if (host is ActivityJ activity)
-				activity.startActivityForResult (intent, RequestCode);
-			else if (host is FragmentJ fragment)
-				fragment.startActivityForResult (intent, RequestCode);
-			else
-				((SupportFragmentJ) host).startActivityForResult (intent, RequestCode);
+			FragmentWrapperJ.Start (host, intent, RequestCode);
 		}
 
 		public void logInWithReadPermissions (ActivityJ activity, CollectionJ permissions) => LogIn (activity, permissions, false);
