@@ -52,6 +52,7 @@ namespace Jvm
 	public class ActivityJ : ContextJ
 	{
 		/// <summary>The activities started for a result, with their request codes.</summary>
+		public const int RESULT_OK = -1;
 		public readonly List<(IntentJ Intent, int RequestCode)> Started = new List<(IntentJ, int)> ();
 		public ActivityJ () { }
 		public void startActivityForResult (IntentJ intent, int requestCode) => Started.Add ((intent, requestCode));

@@ -68,9 +68,7 @@ namespace Jvm
 
 		public void registerCallback (CallbackManagerJ callbackManager, FacebookCallbackJ callback)
 		{
-			if (!(callbackManager is CallbackManagerImplJ impl))
-				throw new FacebookExceptionJ ("Unexpected CallbackManager, please use the provided Factory.").Throw ();
-			Up ("registerCallbackImpl", impl, callback);
+			Up ("registerCallbackImpl", CallbackManagerImplJ.Of (callbackManager), callback);
 		}
 
 		public void registerCallback (CallbackManagerJ callbackManager, FacebookCallbackJ callback, int requestCode)
@@ -79,9 +77,11 @@ namespace Jvm
 			registerCallback (callbackManager, callback);
 		}
 
+		static string Name (object mode) => mode == BASE_AUTOMATIC_MODE ? "AUTOMATIC" : mode?.ToString ();
+
 		ModeHandlerJ Handler (object content, object mode)
 			=> ((ListJ) Up ("getOrderedModeHandlers")).Cast<ModeHandlerJ> ()
-				.FirstOrDefault (h => (mode == BASE_AUTOMATIC_MODE || JClass.CallVirtual (h, "getMode", new object [0]) == mode) && h.canShow (content));
+				.FirstOrDefault (h => (mode == BASE_AUTOMATIC_MODE || h.Up ("getMode") == mode) && h.canShow (content));
 
 		public bool canShow (object content) => canShowImpl (content, BASE_AUTOMATIC_MODE);
 		public bool canShowImpl (object content, object mode) => Handler (content, mode) != null;
@@ -89,7 +89,7 @@ namespace Jvm
 
 		public void showImpl (object content, object mode)
 		{
-			var handler = Handler (content, mode) ?? throw new FacebookExceptionJ ($"No mode handler can show {content} in mode {(mode == BASE_AUTOMATIC_MODE ? "AUTOMATIC" : mode)}").Throw ();
+			var handler = Handler (content, mode) ?? throw new FacebookExceptionJ ($"No mode handler can show {content} in mode {Name (mode)}").Throw ();
 			var appCall = handler.createAppCall (content);
 			Up ("startActivityForResult", appCall.getRequestIntent (), appCall.getRequestCode ());
 		}
@@ -100,17 +100,17 @@ namespace Jvm
 		[Java ("com/facebook/internal/FacebookDialogBase$ModeHandler")]
 		public class ModeHandlerJ : JObject
 		{
-			readonly FacebookDialogBaseJ dialog;
-			public ModeHandlerJ (FacebookDialogBaseJ dialog) { this.dialog = dialog; }
+			internal readonly FacebookDialogBaseJ Dialog;
+			public ModeHandlerJ (FacebookDialogBaseJ dialog) { Dialog = dialog; }
 
 			public virtual object getMode () => BASE_AUTOMATIC_MODE;
 			public virtual bool canShow (object content) => true;
 
 			public virtual AppCallJ createAppCall (object content)
 			{
-				var appCall = (AppCallJ) JClass.CallVirtual (dialog, "createBaseAppCall", new object [0]);
-				var mode = JClass.CallVirtual (this, "getMode", new object [0]);
-				appCall.setRequestIntent (new IntentJ ().putExtra ("content", content?.ToString ()).putExtra ("mode", mode == BASE_AUTOMATIC_MODE ? "AUTOMATIC" : mode?.ToString ()));
+				var appCall = (AppCallJ) Dialog.Up ("createBaseAppCall");
+				var mode = Up ("getMode");
+				appCall.setRequestIntent (new IntentJ ().putExtra ("content", content?.ToString ()).putExtra ("mode", Name (mode)));
 				return appCall;
 			}
 		}
@@ -158,7 +158,6 @@ namespace Jvm
 	[Java ("com/facebook/share/widget/ShareDialog")]
 	public sealed class ShareDialogJ : FacebookDialogBaseJ, SharerJ
 	{
-		const int ResultOk = -1;
 		bool shouldFailOnDataError;
 		ShareContentJ pending;
 
@@ -183,16 +182,15 @@ namespace Jvm
 
 		sealed class Handler : ModeHandlerJ
 		{
-			readonly ShareDialogJ dialog;
 			readonly ModeJ mode;
-			internal Handler (ShareDialogJ dialog, ModeJ mode) : base (dialog) { this.dialog = dialog; this.mode = mode; }
+			internal Handler (ShareDialogJ dialog, ModeJ mode) : base (dialog) { this.mode = mode; }
 
 			public override object getMode () => mode;
 			public override bool canShow (object content) => content is ShareLinkContentJ && mode != ModeJ.NATIVE;
 
 			public override AppCallJ createAppCall (object content)
 			{
-				dialog.pending = (ShareContentJ) content;
+				((ShareDialogJ) Dialog).pending = (ShareContentJ) content;
 				return base.createAppCall (content);
 			}
 		}
@@ -207,11 +205,12 @@ namespace Jvm
 			{
 				var content = dialog.pending;
 				dialog.pending = null;
-				if (content == null || resultCode != ResultOk) {
-					if (content == null)
-						callback?.onError (new FacebookExceptionJ ("Unexpected call to ShareDialog.onActivityResult"));
-					else
-						callback?.onCancel ();
+				if (content == null) {
+					callback?.onError (new FacebookExceptionJ ("Unexpected call to ShareDialog.onActivityResult"));
+					return true;
+				}
+				if (resultCode != ActivityJ.RESULT_OK) {
+					callback?.onCancel ();
 					return true;
 				}
 				var link = content.ContentUrl?.toString ();
@@ -227,7 +226,7 @@ namespace Jvm
 					parameters.putString ("link", link);
 				var response = new GraphRequestJ (AccessTokenJ.getCurrentAccessToken (), "me/feed", parameters, HttpMethodJ.POST, null).executeAndWait ();
 				if (response.Error != null)
-					callback?.onError (new FacebookExceptionJ ((string) response.Error ["message"]));
+					callback?.onError (new FacebookExceptionJ (response.ErrorMessage));
 				else
 					callback?.onSuccess (new SharerResultJ (response.getJSONObject ().optString ("id")));
 				return true;

@@ -253,6 +253,10 @@ namespace Jvm
 
 		public CallbackManagerImplJ () { }
 
+		/// <summary>The manager that the provided factory made; another CallbackManager is refused.</summary>
+		internal static CallbackManagerImplJ Of (CallbackManagerJ callbackManager)
+			=> callbackManager as CallbackManagerImplJ ?? throw new FacebookExceptionJ ("Unexpected CallbackManager, please use the provided Factory.").Throw ();
+
 		static CallbackJ NotNull (CallbackJ callback) => callback ?? throw new IllegalArgumentExceptionJ ("Argument 'callback' cannot be null").Throw ();
 
 		public static void registerCallback (int requestCode, CallbackJ callback)
@@ -315,7 +319,7 @@ namespace Jvm
 			var error = string.IsNullOrEmpty (objectId) ? "Unsupported: the LikeView has no object id" : null;
 			if (error == null) {
 				var response = new GraphRequestJ (AccessTokenJ.getCurrentAccessToken (), objectId + "/likes", null, HttpMethodJ.POST, null).executeAndWait ();
-				error = (string) response.Error? ["message"];
+				error = response.ErrorMessage;
 			}
 			if (error != null)
 				onErrorListener?.onError (new FacebookExceptionJ (error));
@@ -400,7 +404,6 @@ namespace Jvm
 	[Java ("com/facebook/login/LoginManager")]
 	public class LoginManagerJ : JObject
 	{
-		const int ResultOk = -1;
 		static readonly object sync = new object ();
 		static LoginManagerJ instance;
 		DefaultAudienceJ defaultAudience = DefaultAudienceJ.FRIENDS;
@@ -436,8 +439,7 @@ namespace Jvm
 
 		public void registerCallback (CallbackManagerJ callbackManager, FacebookCallbackJ callback)
 		{
-			if (!(callbackManager is CallbackManagerImplJ))
-				throw new FacebookExceptionJ ("Unexpected CallbackManager, please use the provided Factory.").Throw ();
+			CallbackManagerImplJ.Of (callbackManager);
 			CallbackManagerImplJ.registerCallback (RequestCode, new Result (callback));
 		}
 
@@ -477,7 +479,7 @@ namespace Jvm
 		{
 			var permissions = pendingPermissions;
 			pendingPermissions = null;
-			if (resultCode != ResultOk) {
+			if (resultCode != ActivityJ.RESULT_OK) {
 				callback?.onCancel ();
 				return true;
 			}

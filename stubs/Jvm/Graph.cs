@@ -130,6 +130,7 @@ namespace Jvm
 		internal GraphResponseJ (GraphRequestJ request, JsonObject body) { this.request = request; this.body = body; }
 
 		internal JsonObject Error => body ["error"] as JsonObject;
+		internal string ErrorMessage => (string) Error? ["message"];
 		public GraphRequestJ getRequest () => request;
 		public JSONObjectJ getJSONObject () => Error == null ? new JSONObjectJ (body) : null;
 		public string getRawResponse () => body.ToJsonString ();

@@ -38,7 +38,7 @@ namespace Jvm
 		public override string ToString () => toString ();
 
 		/// <summary>Calls a Java method of this object that a managed subclass may override.</summary>
-		protected object Up (string name, params object[] args) => JClass.CallVirtual (this, name, args);
+		protected internal object Up (string name, params object[] args) => JClass.CallVirtual (this, name, args);
 	}
 
 	public sealed class JClass
