@@ -41,7 +41,12 @@ namespace Xamarin.Facebook
 		{
 			// The method ID comes from the object's runtime class on every call and is not cached.
 			// TransferLocalRef makes the new wrapper own and release the returned local reference.
-			return new global::Java.Lang.Object (global::Android.Runtime.JNIEnv.CallObjectMethod  (base.Handle, global::Android.Runtime.JNIEnv.GetMethodID (global::Android.Runtime.JNIEnv.GetObjectClass (base.Handle), "doInBackground", "([Ljava/lang/Object;)Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef);
+			IntPtr native__params = global::Android.Runtime.JNIEnv.NewArray (@params);
+			try {
+				return new global::Java.Lang.Object (global::Android.Runtime.JNIEnv.CallObjectMethod  (base.Handle, global::Android.Runtime.JNIEnv.GetMethodID (global::Android.Runtime.JNIEnv.GetObjectClass (base.Handle), "doInBackground", "([Ljava/lang/Object;)Ljava/lang/Object;"), new JValue (native__params)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native__params);
+			}
 		}
 
 		internal static IntPtr class_ref {
