@@ -114,9 +114,9 @@ namespace Xamarin.Facebook.Login {
 					// exists. A virtual call there would route back into that override.
 					// TransferLocalRef gives the returned local reference to the wrapper.
 					if (GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.DefaultAudience> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getDefaultAudience), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.DefaultAudience> (JNIEnv.CallObjectMethod  (Handle, id_getDefaultAudience), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.DefaultAudience> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefaultAudience", "()Lcom/facebook/login/DefaultAudience;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.DefaultAudience> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefaultAudience", "()Lcom/facebook/login/DefaultAudience;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -192,9 +192,9 @@ namespace Xamarin.Facebook.Login {
 					// subclass calls the Java implementation nonvirtually so that an override
 					// calling base does not loop.
 					if (GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.LoginBehavior> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getLoginBehavior), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.LoginBehavior> (JNIEnv.CallObjectMethod  (Handle, id_getLoginBehavior), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.LoginBehavior> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLoginBehavior", "()Lcom/facebook/login/LoginBehavior;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.LoginBehavior> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLoginBehavior", "()Lcom/facebook/login/LoginBehavior;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -254,9 +254,9 @@ namespace Xamarin.Facebook.Login {
 				// Virtual call for an exact LoginManager, nonvirtual call into the Java class for
 				// a C# subclass, for the same reason as in DefaultAudience.
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_logInWithPublishPermissions_Landroid_app_Activity_Ljava_util_Collection_, new JValue (p0), new JValue (native_p1));
+					JNIEnv.CallVoidMethod (Handle, id_logInWithPublishPermissions_Landroid_app_Activity_Ljava_util_Collection_, new JValue (p0), new JValue (native_p1));
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logInWithPublishPermissions", "(Landroid/app/Activity;Ljava/util/Collection;)V"), new JValue (p0), new JValue (native_p1));
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logInWithPublishPermissions", "(Landroid/app/Activity;Ljava/util/Collection;)V"), new JValue (p0), new JValue (native_p1));
 			} finally {
 				// Runs whether or not the Java call throws, so the reference made for p1 is always
 				// freed. Without it, the reference would stay alive until the enclosing native
@@ -310,9 +310,9 @@ namespace Xamarin.Facebook.Login {
 				// Same choice between virtual and nonvirtual calls; only the signature string
 				// differs from the Activity form.
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_logInWithPublishPermissions_Landroid_app_Fragment_Ljava_util_Collection_, new JValue (p0), new JValue (native_p1));
+					JNIEnv.CallVoidMethod (Handle, id_logInWithPublishPermissions_Landroid_app_Fragment_Ljava_util_Collection_, new JValue (p0), new JValue (native_p1));
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logInWithPublishPermissions", "(Landroid/app/Fragment;Ljava/util/Collection;)V"), new JValue (p0), new JValue (native_p1));
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logInWithPublishPermissions", "(Landroid/app/Fragment;Ljava/util/Collection;)V"), new JValue (p0), new JValue (native_p1));
 			} finally {
 				// Frees the collection reference on success and on exception alike.
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -360,9 +360,9 @@ namespace Xamarin.Facebook.Login {
 			IntPtr native_p1 = JavaCollection<string>.ToLocalJniHandle (p1);
 			try {
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_logInWithPublishPermissions_Landroid_support_v4_app_Fragment_Ljava_util_Collection_, new JValue (p0), new JValue (native_p1));
+					JNIEnv.CallVoidMethod (Handle, id_logInWithPublishPermissions_Landroid_support_v4_app_Fragment_Ljava_util_Collection_, new JValue (p0), new JValue (native_p1));
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logInWithPublishPermissions", "(Landroid/support/v4/app/Fragment;Ljava/util/Collection;)V"), new JValue (p0), new JValue (native_p1));
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logInWithPublishPermissions", "(Landroid/support/v4/app/Fragment;Ljava/util/Collection;)V"), new JValue (p0), new JValue (native_p1));
 			} finally {
 				// Local reference cleanup, matching the other two publish overloads.
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -412,9 +412,9 @@ namespace Xamarin.Facebook.Login {
 			IntPtr native_p1 = JavaCollection<string>.ToLocalJniHandle (p1);
 			try {
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_logInWithReadPermissions_Landroid_app_Activity_Ljava_util_Collection_, new JValue (p0), new JValue (native_p1));
+					JNIEnv.CallVoidMethod (Handle, id_logInWithReadPermissions_Landroid_app_Activity_Ljava_util_Collection_, new JValue (p0), new JValue (native_p1));
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logInWithReadPermissions", "(Landroid/app/Activity;Ljava/util/Collection;)V"), new JValue (p0), new JValue (native_p1));
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logInWithReadPermissions", "(Landroid/app/Activity;Ljava/util/Collection;)V"), new JValue (p0), new JValue (native_p1));
 			} finally {
 				// Always frees the local reference made from p1.
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -460,9 +460,9 @@ namespace Xamarin.Facebook.Login {
 			IntPtr native_p1 = JavaCollection<string>.ToLocalJniHandle (p1);
 			try {
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_logInWithReadPermissions_Landroid_app_Fragment_Ljava_util_Collection_, new JValue (p0), new JValue (native_p1));
+					JNIEnv.CallVoidMethod (Handle, id_logInWithReadPermissions_Landroid_app_Fragment_Ljava_util_Collection_, new JValue (p0), new JValue (native_p1));
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logInWithReadPermissions", "(Landroid/app/Fragment;Ljava/util/Collection;)V"), new JValue (p0), new JValue (native_p1));
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logInWithReadPermissions", "(Landroid/app/Fragment;Ljava/util/Collection;)V"), new JValue (p0), new JValue (native_p1));
 			} finally {
 				// Cleanup runs even when the Java call throws.
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -508,9 +508,9 @@ namespace Xamarin.Facebook.Login {
 			IntPtr native_p1 = JavaCollection<string>.ToLocalJniHandle (p1);
 			try {
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_logInWithReadPermissions_Landroid_support_v4_app_Fragment_Ljava_util_Collection_, new JValue (p0), new JValue (native_p1));
+					JNIEnv.CallVoidMethod (Handle, id_logInWithReadPermissions_Landroid_support_v4_app_Fragment_Ljava_util_Collection_, new JValue (p0), new JValue (native_p1));
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logInWithReadPermissions", "(Landroid/support/v4/app/Fragment;Ljava/util/Collection;)V"), new JValue (p0), new JValue (native_p1));
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logInWithReadPermissions", "(Landroid/support/v4/app/Fragment;Ljava/util/Collection;)V"), new JValue (p0), new JValue (native_p1));
 			} finally {
 				// Last of the six login cleanups; each one frees only the reference its own method
 				// created.
@@ -555,9 +555,9 @@ namespace Xamarin.Facebook.Login {
 				// With no arguments there is nothing to convert or free, so only the choice
 				// between virtual and nonvirtual calls remains.
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_logOut);
+					JNIEnv.CallVoidMethod (Handle, id_logOut);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logOut", "()V"));
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logOut", "()V"));
 			} finally {
 			}
 		}
@@ -628,9 +628,9 @@ namespace Xamarin.Facebook.Login {
 				// Unlike the login calls, both arguments are already Java objects, so JValue takes
 				// their handles directly and no local reference has to be made or freed.
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_resolveError_Landroid_app_Activity_Lcom_facebook_GraphResponse_, new JValue (p0), new JValue (p1));
+					JNIEnv.CallVoidMethod (Handle, id_resolveError_Landroid_app_Activity_Lcom_facebook_GraphResponse_, new JValue (p0), new JValue (p1));
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resolveError", "(Landroid/app/Activity;Lcom/facebook/GraphResponse;)V"), new JValue (p0), new JValue (p1));
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resolveError", "(Landroid/app/Activity;Lcom/facebook/GraphResponse;)V"), new JValue (p0), new JValue (p1));
 			} finally {
 			}
 		}
@@ -674,9 +674,9 @@ namespace Xamarin.Facebook.Login {
 				// Same dispatch as the Activity form; both arguments are passed as their own
 				// handles.
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_resolveError_Landroid_app_Fragment_Lcom_facebook_GraphResponse_, new JValue (p0), new JValue (p1));
+					JNIEnv.CallVoidMethod (Handle, id_resolveError_Landroid_app_Fragment_Lcom_facebook_GraphResponse_, new JValue (p0), new JValue (p1));
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resolveError", "(Landroid/app/Fragment;Lcom/facebook/GraphResponse;)V"), new JValue (p0), new JValue (p1));
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resolveError", "(Landroid/app/Fragment;Lcom/facebook/GraphResponse;)V"), new JValue (p0), new JValue (p1));
 			} finally {
 			}
 		}
@@ -720,9 +720,9 @@ namespace Xamarin.Facebook.Login {
 				// Virtual or nonvirtual call chosen by runtime type, as in every instance member
 				// here.
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_resolveError_Landroid_support_v4_app_Fragment_Lcom_facebook_GraphResponse_, new JValue (p0), new JValue (p1));
+					JNIEnv.CallVoidMethod (Handle, id_resolveError_Landroid_support_v4_app_Fragment_Lcom_facebook_GraphResponse_, new JValue (p0), new JValue (p1));
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resolveError", "(Landroid/support/v4/app/Fragment;Lcom/facebook/GraphResponse;)V"), new JValue (p0), new JValue (p1));
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resolveError", "(Landroid/support/v4/app/Fragment;Lcom/facebook/GraphResponse;)V"), new JValue (p0), new JValue (p1));
 			} finally {
 			}
 		}
@@ -770,9 +770,9 @@ namespace Xamarin.Facebook.Login {
 			// Same dispatch choice as elsewhere. The returned Java object is wrapped with
 			// TransferLocalRef, so the wrapper owns that reference.
 			if (GetType () == ThresholdType)
-				return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.LoginManager> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setDefaultAudience_Lcom_facebook_login_DefaultAudience_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.LoginManager> (JNIEnv.CallObjectMethod  (Handle, id_setDefaultAudience_Lcom_facebook_login_DefaultAudience_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.LoginManager> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaultAudience", "(Lcom/facebook/login/DefaultAudience;)Lcom/facebook/login/LoginManager;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.LoginManager> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaultAudience", "(Lcom/facebook/login/DefaultAudience;)Lcom/facebook/login/LoginManager;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -815,9 +815,9 @@ namespace Xamarin.Facebook.Login {
 			// Exact type calls the cached ID virtually; a subclass reaches the Java implementation
 			// nonvirtually. The LoginManager Java returns comes back wrapped.
 			if (GetType () == ThresholdType)
-				return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.LoginManager> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setLoginBehavior_Lcom_facebook_login_LoginBehavior_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.LoginManager> (JNIEnv.CallObjectMethod  (Handle, id_setLoginBehavior_Lcom_facebook_login_LoginBehavior_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.LoginManager> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLoginBehavior", "(Lcom/facebook/login/LoginBehavior;)Lcom/facebook/login/LoginManager;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Xamarin.Facebook.Login.LoginManager> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLoginBehavior", "(Lcom/facebook/login/LoginBehavior;)Lcom/facebook/login/LoginManager;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_setSuccessResult_Landroid_content_Intent_Landroid_os_Bundle_;

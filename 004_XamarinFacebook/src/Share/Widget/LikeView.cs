@@ -699,7 +699,7 @@ namespace Xamarin.Facebook.Share.Widget
 					JNIEnv.StartCreateInstance ("mono/com/facebook/share/widget/LikeView_OnErrorListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 
