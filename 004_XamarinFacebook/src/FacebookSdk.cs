@@ -119,8 +119,6 @@ namespace Xamarin.Facebook {
 		public static global::Android.Content.Context ApplicationContext {
 			[global::Android.Runtime.Register ("getApplicationContext", "()Landroid/content/Context;", "GetGetApplicationContextHandler")]
 			get {
-				const string __id = "getApplicationContext.()Landroid/content/Context;";
-			
 				// Method IDs are looked up lazily and kept in static fields. Zero means the lookup
 				// has not been done yet. Every member below follows the same rule.
 				if (id_getApplicationContext == IntPtr.Zero)
@@ -147,8 +145,6 @@ namespace Xamarin.Facebook {
 		public static string ApplicationId {
 			[global::Android.Runtime.Register ("getApplicationId", "()Ljava/lang/String;", "GetGetApplicationIdHandler")]
 			get {
-				const string __id = "getApplicationId.()Ljava/lang/String;";
-			
 				if (id_getApplicationId == IntPtr.Zero)
 					id_getApplicationId = JNIEnv.GetStaticMethodID (class_ref, "getApplicationId", "()Ljava/lang/String;");
 				try {
@@ -161,8 +157,6 @@ namespace Xamarin.Facebook {
 // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook']/class[@name='FacebookSdk']/method[@name='getApplicationId' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("setApplicationId", "(Ljava/lang/String;)V", "GetSetApplicationId_Ljava_lang_String_Handler")]
 			set {
-				const string __id = "setApplicationId.(Ljava/lang/String;)V";
-			
 				if (id_setApplicationId_Ljava_lang_String_ == IntPtr.Zero)
 					id_setApplicationId_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "setApplicationId", "(Ljava/lang/String;)V");
 				// NewString creates a local reference that has to be deleted after the call. A
@@ -190,8 +184,6 @@ namespace Xamarin.Facebook {
 		public static string ApplicationName {
 			[global::Android.Runtime.Register ("getApplicationName", "()Ljava/lang/String;", "GetGetApplicationNameHandler")]
 			get {
-				const string __id = "getApplicationName.()Ljava/lang/String;";
-			
 				if (id_getApplicationName == IntPtr.Zero)
 					id_getApplicationName = JNIEnv.GetStaticMethodID (class_ref, "getApplicationName", "()Ljava/lang/String;");
 				try {
@@ -202,8 +194,6 @@ namespace Xamarin.Facebook {
 // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook']/class[@name='FacebookSdk']/method[@name='getApplicationName' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("setApplicationName", "(Ljava/lang/String;)V", "GetSetApplicationName_Ljava_lang_String_Handler")]
 			set {
-				const string __id = "setApplicationName.(Ljava/lang/String;)V";
-			
 				if (id_setApplicationName_Ljava_lang_String_ == IntPtr.Zero)
 					id_setApplicationName_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "setApplicationName", "(Ljava/lang/String;)V");
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -227,8 +217,6 @@ namespace Xamarin.Facebook {
 		public static global::Java.IO.File CacheDir {
 			[global::Android.Runtime.Register ("getCacheDir", "()Ljava/io/File;", "GetGetCacheDirHandler")]
 			get {
-				const string __id = "getCacheDir.()Ljava/io/File;";
-			
 				if (id_getCacheDir == IntPtr.Zero)
 					id_getCacheDir = JNIEnv.GetStaticMethodID (class_ref, "getCacheDir", "()Ljava/io/File;");
 				try {
@@ -239,8 +227,6 @@ namespace Xamarin.Facebook {
 // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook']/class[@name='FacebookSdk']/method[@name='getCacheDir' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("setCacheDir", "(Ljava/io/File;)V", "GetSetCacheDir_Ljava_io_File_Handler")]
 			set {
-				const string __id = "setCacheDir.(Ljava/io/File;)V";
-			
 				if (id_setCacheDir_Ljava_io_File_ == IntPtr.Zero)
 					id_setCacheDir_Ljava_io_File_ = JNIEnv.GetStaticMethodID (class_ref, "setCacheDir", "(Ljava/io/File;)V");
 				// The File is passed as its existing Java handle, so no new local reference is
@@ -261,8 +247,6 @@ namespace Xamarin.Facebook {
 		public static int CallbackRequestCodeOffset {
 			[global::Android.Runtime.Register ("getCallbackRequestCodeOffset", "()I", "GetGetCallbackRequestCodeOffsetHandler")]
 			get {
-				const string __id = "getCallbackRequestCodeOffset.()I";
-			
 				if (id_getCallbackRequestCodeOffset == IntPtr.Zero)
 					id_getCallbackRequestCodeOffset = JNIEnv.GetStaticMethodID (class_ref, "getCallbackRequestCodeOffset", "()I");
 				try {
@@ -285,8 +269,6 @@ namespace Xamarin.Facebook {
 		public static string ClientToken {
 			[global::Android.Runtime.Register ("getClientToken", "()Ljava/lang/String;", "GetGetClientTokenHandler")]
 			get {
-				const string __id = "getClientToken.()Ljava/lang/String;";
-			
 				if (id_getClientToken == IntPtr.Zero)
 					id_getClientToken = JNIEnv.GetStaticMethodID (class_ref, "getClientToken", "()Ljava/lang/String;");
 				try {
@@ -297,8 +279,6 @@ namespace Xamarin.Facebook {
 // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook']/class[@name='FacebookSdk']/method[@name='getClientToken' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("setClientToken", "(Ljava/lang/String;)V", "GetSetClientToken_Ljava_lang_String_Handler")]
 			set {
-				const string __id = "setClientToken.(Ljava/lang/String;)V";
-			
 				if (id_setClientToken_Ljava_lang_String_ == IntPtr.Zero)
 					id_setClientToken_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "setClientToken", "(Ljava/lang/String;)V");
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -322,8 +302,6 @@ namespace Xamarin.Facebook {
 		public static global::Java.Util.Concurrent.IExecutor Executor {
 			[global::Android.Runtime.Register ("getExecutor", "()Ljava/util/concurrent/Executor;", "GetGetExecutorHandler")]
 			get {
-				const string __id = "getExecutor.()Ljava/util/concurrent/Executor;";
-			
 				if (id_getExecutor == IntPtr.Zero)
 					id_getExecutor = JNIEnv.GetStaticMethodID (class_ref, "getExecutor", "()Ljava/util/concurrent/Executor;");
 				try {
@@ -334,8 +312,6 @@ namespace Xamarin.Facebook {
 // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook']/class[@name='FacebookSdk']/method[@name='getExecutor' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("setExecutor", "(Ljava/util/concurrent/Executor;)V", "GetSetExecutor_Ljava_util_concurrent_Executor_Handler")]
 			set {
-				const string __id = "setExecutor.(Ljava/util/concurrent/Executor;)V";
-			
 				if (id_setExecutor_Ljava_util_concurrent_Executor_ == IntPtr.Zero)
 					id_setExecutor_Ljava_util_concurrent_Executor_ = JNIEnv.GetStaticMethodID (class_ref, "setExecutor", "(Ljava/util/concurrent/Executor;)V");
 				// As with CacheDir, the executor goes across as its existing Java handle. A
@@ -360,8 +336,6 @@ namespace Xamarin.Facebook {
 		public static string FacebookDomain {
 			[global::Android.Runtime.Register ("getFacebookDomain", "()Ljava/lang/String;", "GetGetFacebookDomainHandler")]
 			get {
-				const string __id = "getFacebookDomain.()Ljava/lang/String;";
-			
 				if (id_getFacebookDomain == IntPtr.Zero)
 					id_getFacebookDomain = JNIEnv.GetStaticMethodID (class_ref, "getFacebookDomain", "()Ljava/lang/String;");
 				try {
@@ -372,8 +346,6 @@ namespace Xamarin.Facebook {
 // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook']/class[@name='FacebookSdk']/method[@name='getFacebookDomain' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("setFacebookDomain", "(Ljava/lang/String;)V", "GetSetFacebookDomain_Ljava_lang_String_Handler")]
 			set {
-				const string __id = "setFacebookDomain.(Ljava/lang/String;)V";
-			
 				if (id_setFacebookDomain_Ljava_lang_String_ == IntPtr.Zero)
 					id_setFacebookDomain_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "setFacebookDomain", "(Ljava/lang/String;)V");
 				IntPtr native_value = JNIEnv.NewString (value);
@@ -397,8 +369,6 @@ namespace Xamarin.Facebook {
 		public static bool IsDebugEnabled {
 			[global::Android.Runtime.Register ("isDebugEnabled", "()Z", "GetIsDebugEnabledHandler")]
 			get {
-				const string __id = "isDebugEnabled.()Z";
-			
 				if (id_isDebugEnabled == IntPtr.Zero)
 					id_isDebugEnabled = JNIEnv.GetStaticMethodID (class_ref, "isDebugEnabled", "()Z");
 				try {
@@ -409,8 +379,6 @@ namespace Xamarin.Facebook {
 // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook']/class[@name='FacebookSdk']/method[@name='isDebugEnabled' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("setIsDebugEnabled", "(Z)V", "GetSetIsDebugEnabled_ZHandler")]
 			set {
-				const string __id = "setIsDebugEnabled.(Z)V";
-			
 				if (id_setIsDebugEnabled_Z == IntPtr.Zero)
 					id_setIsDebugEnabled_Z = JNIEnv.GetStaticMethodID (class_ref, "setIsDebugEnabled", "(Z)V");
 				// The bool is converted to a JNI boolean by JValue. No reference is created.
@@ -433,8 +401,6 @@ namespace Xamarin.Facebook {
 		public static bool IsInitialized {
 			[global::Android.Runtime.Register ("isInitialized", "()Z", "GetIsInitializedHandler")]
 			get {
-				const string __id = "isInitialized.()Z";
-			
 				if (id_isInitialized == IntPtr.Zero)
 					id_isInitialized = JNIEnv.GetStaticMethodID (class_ref, "isInitialized", "()Z");
 				try {
@@ -455,8 +421,6 @@ namespace Xamarin.Facebook {
 		public static bool LegacyTokenUpgradeSupported {
 			[global::Android.Runtime.Register ("isLegacyTokenUpgradeSupported", "()Z", "GetIsLegacyTokenUpgradeSupportedHandler")]
 			get {
-				const string __id = "isLegacyTokenUpgradeSupported.()Z";
-			
 				if (id_isLegacyTokenUpgradeSupported == IntPtr.Zero)
 					id_isLegacyTokenUpgradeSupported = JNIEnv.GetStaticMethodID (class_ref, "isLegacyTokenUpgradeSupported", "()Z");
 				try {
@@ -467,8 +431,6 @@ namespace Xamarin.Facebook {
 // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook']/class[@name='FacebookSdk']/method[@name='isLegacyTokenUpgradeSupported' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("setLegacyTokenUpgradeSupported", "(Z)V", "GetSetLegacyTokenUpgradeSupported_ZHandler")]
 			set {
-				const string __id = "setLegacyTokenUpgradeSupported.(Z)V";
-			
 				if (id_setLegacyTokenUpgradeSupported_Z == IntPtr.Zero)
 					id_setLegacyTokenUpgradeSupported_Z = JNIEnv.GetStaticMethodID (class_ref, "setLegacyTokenUpgradeSupported", "(Z)V");
 				JNIEnv.CallStaticVoidMethod (class_ref, id_setLegacyTokenUpgradeSupported_Z, new JValue (value));
@@ -487,8 +449,6 @@ namespace Xamarin.Facebook {
 		public static System.Collections.Generic.ICollection<LoggingBehavior> LoggingBehaviors {
 			[global::Android.Runtime.Register ("getLoggingBehaviors", "()Ljava/util/Set;", "GetGetLoggingBehaviorsHandler")]
 			get {
-				const string __id = "getLoggingBehaviors.()Ljava/util/Set;";
-			
 				if (id_getLoggingBehaviors == IntPtr.Zero)
 					id_getLoggingBehaviors = JNIEnv.GetStaticMethodID (class_ref, "getLoggingBehaviors", "()Ljava/util/Set;");
 				try {
@@ -511,8 +471,6 @@ namespace Xamarin.Facebook {
 		public static long OnProgressThreshold {
 			[global::Android.Runtime.Register ("getOnProgressThreshold", "()J", "GetGetOnProgressThresholdHandler")]
 			get {
-				const string __id = "getOnProgressThreshold.()J";
-			
 				if (id_getOnProgressThreshold == IntPtr.Zero)
 					id_getOnProgressThreshold = JNIEnv.GetStaticMethodID (class_ref, "getOnProgressThreshold", "()J");
 				try {
@@ -523,8 +481,6 @@ namespace Xamarin.Facebook {
 // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook']/class[@name='FacebookSdk']/method[@name='getOnProgressThreshold' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("setOnProgressThreshold", "(J)V", "GetSetOnProgressThreshold_JHandler")]
 			set {
-				const string __id = "setOnProgressThreshold.(J)V";
-			
 				if (id_setOnProgressThreshold_J == IntPtr.Zero)
 					id_setOnProgressThreshold_J = JNIEnv.GetStaticMethodID (class_ref, "setOnProgressThreshold", "(J)V");
 				// The threshold is passed through as a Java long. No range check is done on this
@@ -545,8 +501,6 @@ namespace Xamarin.Facebook {
 		public static string SdkVersion {
 			[global::Android.Runtime.Register ("getSdkVersion", "()Ljava/lang/String;", "GetGetSdkVersionHandler")]
 			get {
-				const string __id = "getSdkVersion.()Ljava/lang/String;";
-			
 				if (id_getSdkVersion == IntPtr.Zero)
 					id_getSdkVersion = JNIEnv.GetStaticMethodID (class_ref, "getSdkVersion", "()Ljava/lang/String;");
 				try {
@@ -566,8 +520,6 @@ namespace Xamarin.Facebook {
 		public static int WebDialogTheme {
 			[global::Android.Runtime.Register ("getWebDialogTheme", "()I", "GetGetWebDialogThemeHandler")]
 			get {
-				const string __id = "getWebDialogTheme.()I";
-			
 				if (id_getWebDialogTheme == IntPtr.Zero)
 					id_getWebDialogTheme = JNIEnv.GetStaticMethodID (class_ref, "getWebDialogTheme", "()I");
 				try {
@@ -578,8 +530,6 @@ namespace Xamarin.Facebook {
 // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook']/class[@name='FacebookSdk']/method[@name='getWebDialogTheme' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("setWebDialogTheme", "(I)V", "GetSetWebDialogTheme_IHandler")]
 			set {
-				const string __id = "setWebDialogTheme.(I)V";
-			
 				if (id_setWebDialogTheme_I == IntPtr.Zero)
 					id_setWebDialogTheme_I = JNIEnv.GetStaticMethodID (class_ref, "setWebDialogTheme", "(I)V");
 				// The theme is passed through unchanged as an int. This property does not restrict
@@ -600,8 +550,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("addLoggingBehavior", "(Lcom/facebook/LoggingBehavior;)V", "")]
 		public static void AddLoggingBehavior (LoggingBehavior behavior)
 		{
-			const string __id = "addLoggingBehavior.(Lcom/facebook/LoggingBehavior;)V";
-			
 			if (id_addLoggingBehavior_Lcom_facebook_LoggingBehavior_ == IntPtr.Zero)
 				id_addLoggingBehavior_Lcom_facebook_LoggingBehavior_ = JNIEnv.GetStaticMethodID (class_ref, "addLoggingBehavior", "(Lcom/facebook/LoggingBehavior;)V");
 			try {
@@ -622,8 +570,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("clearLoggingBehaviors", "()V", "")]
 		public static void ClearLoggingBehaviors ()
 		{
-			const string __id = "clearLoggingBehaviors.()V";
-			
 			if (id_clearLoggingBehaviors == IntPtr.Zero)
 				id_clearLoggingBehaviors = JNIEnv.GetStaticMethodID (class_ref, "clearLoggingBehaviors", "()V");
 			try {
@@ -646,8 +592,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("getApplicationSignature", "(Landroid/content/Context;)Ljava/lang/String;", "")]
 		public static string GetApplicationSignature (global::Android.Content.Context context)
 		{
-			const string __id = "getApplicationSignature.(Landroid/content/Context;)Ljava/lang/String;";
-			
 			if (id_getApplicationSignature_Landroid_content_Context_ == IntPtr.Zero)
 				id_getApplicationSignature_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "getApplicationSignature", "(Landroid/content/Context;)Ljava/lang/String;");
 			try {
@@ -668,8 +612,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("getLimitEventAndDataUsage", "(Landroid/content/Context;)Z", "")]
 		public static bool GetLimitEventAndDataUsage (global::Android.Content.Context context)
 		{
-			const string __id = "getLimitEventAndDataUsage.(Landroid/content/Context;)Z";
-			
 			if (id_getLimitEventAndDataUsage_Landroid_content_Context_ == IntPtr.Zero)
 				id_getLimitEventAndDataUsage_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "getLimitEventAndDataUsage", "(Landroid/content/Context;)Z");
 			try {
@@ -691,8 +633,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("isFacebookRequestCode", "(I)Z", "")]
 		public static bool IsFacebookRequestCode (int requestCode)
 		{
-			const string __id = "isFacebookRequestCode.(I)Z";
-			
 			if (id_isFacebookRequestCode_I == IntPtr.Zero)
 				id_isFacebookRequestCode_I = JNIEnv.GetStaticMethodID (class_ref, "isFacebookRequestCode", "(I)Z");
 			try {
@@ -716,8 +656,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("isLoggingBehaviorEnabled", "(Lcom/facebook/LoggingBehavior;)Z", "")]
 		public static bool IsLoggingBehaviorEnabled (LoggingBehavior behavior)
 		{
-			const string __id = "isLoggingBehaviorEnabled.(Lcom/facebook/LoggingBehavior;)Z";
-			
 			if (id_isLoggingBehaviorEnabled_Lcom_facebook_LoggingBehavior_ == IntPtr.Zero)
 				id_isLoggingBehaviorEnabled_Lcom_facebook_LoggingBehavior_ = JNIEnv.GetStaticMethodID (class_ref, "isLoggingBehaviorEnabled", "(Lcom/facebook/LoggingBehavior;)Z");
 			try {
@@ -744,8 +682,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("publishInstallAsync", "(Landroid/content/Context;Ljava/lang/String;)Lbolts/Task;", "")]
 		public static global::Bolts.Task PublishInstallAsync (global::Android.Content.Context context, string applicationId)
 		{
-			const string __id = "publishInstallAsync.(Landroid/content/Context;Ljava/lang/String;)Lbolts/Task;";
-			
 			if (id_publishInstallAsync_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
 				id_publishInstallAsync_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "publishInstallAsync", "(Landroid/content/Context;Ljava/lang/String;)Lbolts/Task;");
 			// The application ID string is created before the try block, so the finally block
@@ -772,8 +708,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("removeLoggingBehavior", "(Lcom/facebook/LoggingBehavior;)V", "")]
 		public static void RemoveLoggingBehavior (LoggingBehavior behavior)
 		{
-			const string __id = "removeLoggingBehavior.(Lcom/facebook/LoggingBehavior;)V";
-			
 			if (id_removeLoggingBehavior_Lcom_facebook_LoggingBehavior_ == IntPtr.Zero)
 				id_removeLoggingBehavior_Lcom_facebook_LoggingBehavior_ = JNIEnv.GetStaticMethodID (class_ref, "removeLoggingBehavior", "(Lcom/facebook/LoggingBehavior;)V");
 			try {
@@ -793,8 +727,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("sdkInitialize", "(Landroid/content/Context;)V", "")]
 		public static void SdkInitialize (global::Android.Content.Context applicationContext)
 		{
-			const string __id = "sdkInitialize.(Landroid/content/Context;)V";
-			
 			if (id_sdkInitialize_Landroid_content_Context_ == IntPtr.Zero)
 				id_sdkInitialize_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "sdkInitialize", "(Landroid/content/Context;)V");
 			try {
@@ -816,8 +748,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("sdkInitialize", "(Landroid/content/Context;Lcom/facebook/FacebookSdk$InitializeCallback;)V", "")]
 		public static void SdkInitialize (global::Android.Content.Context applicationContext, global::Xamarin.Facebook.FacebookSdk.IInitializeCallback callback)
 		{
-			const string __id = "sdkInitialize.(Landroid/content/Context;Lcom/facebook/FacebookSdk$InitializeCallback;)V";
-			
 			if (id_sdkInitialize_Landroid_content_Context_Lcom_facebook_FacebookSdk_InitializeCallback_ == IntPtr.Zero)
 				id_sdkInitialize_Landroid_content_Context_Lcom_facebook_FacebookSdk_InitializeCallback_ = JNIEnv.GetStaticMethodID (class_ref, "sdkInitialize", "(Landroid/content/Context;Lcom/facebook/FacebookSdk$InitializeCallback;)V");
 			try {
@@ -839,8 +769,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("sdkInitialize", "(Landroid/content/Context;I)V", "")]
 		public static void SdkInitialize (global::Android.Content.Context applicationContext, int requestCodeOffset)
 		{
-			const string __id = "sdkInitialize.(Landroid/content/Context;I)V";
-			
 			if (id_sdkInitialize_Landroid_content_Context_I == IntPtr.Zero)
 				id_sdkInitialize_Landroid_content_Context_I = JNIEnv.GetStaticMethodID (class_ref, "sdkInitialize", "(Landroid/content/Context;I)V");
 			try {
@@ -863,8 +791,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("sdkInitialize", "(Landroid/content/Context;ILcom/facebook/FacebookSdk$InitializeCallback;)V", "")]
 		public static void SdkInitialize (global::Android.Content.Context applicationContext, int requestCodeOffset, global::Xamarin.Facebook.FacebookSdk.IInitializeCallback callback)
 		{
-			const string __id = "sdkInitialize.(Landroid/content/Context;ILcom/facebook/FacebookSdk$InitializeCallback;)V";
-			
 			if (id_sdkInitialize_Landroid_content_Context_ILcom_facebook_FacebookSdk_InitializeCallback_ == IntPtr.Zero)
 				id_sdkInitialize_Landroid_content_Context_ILcom_facebook_FacebookSdk_InitializeCallback_ = JNIEnv.GetStaticMethodID (class_ref, "sdkInitialize", "(Landroid/content/Context;ILcom/facebook/FacebookSdk$InitializeCallback;)V");
 			try {
@@ -885,8 +811,6 @@ namespace Xamarin.Facebook {
 		[global::Android.Runtime.Register ("setLimitEventAndDataUsage", "(Landroid/content/Context;Z)V", "")]
 		public static void SetLimitEventAndDataUsage (global::Android.Content.Context context, bool limitEventUsage)
 		{
-			const string __id = "setLimitEventAndDataUsage.(Landroid/content/Context;Z)V";
-			
 			if (id_setLimitEventAndDataUsage_Landroid_content_Context_Z == IntPtr.Zero)
 				id_setLimitEventAndDataUsage_Landroid_content_Context_Z = JNIEnv.GetStaticMethodID (class_ref, "setLimitEventAndDataUsage", "(Landroid/content/Context;Z)V");
 			try {
