@@ -39,4 +39,3 @@ namespace ZXing.Mobile {
 		}
 	}
 }
-#pragma warning restore 1591
