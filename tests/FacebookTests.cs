@@ -139,12 +139,12 @@ namespace Backend.Tests
 			User ("fay");
 			var activity = new Android.App.Activity ();
 			login.LogInWithReadPermissions (activity, new[] { "email" });
-			Assert.True (manager.OnActivityResult (FacebookSdk.CallbackRequestCodeOffset, -1, new Intent ().PutExtra ("access_token", "token-fay")));
+			Assert.True (manager.OnActivityResult (FacebookSdk.CallbackRequestCodeOffset, ActivityJ.RESULT_OK, new Intent ().PutExtra ("access_token", "token-fay")));
 			Assert.Equal ("fay", AccessToken.CurrentAccessToken.UserId);
 			login.LogInWithPublishPermissions (new Android.App.Fragment (), new[] { "publish_actions" });
 			manager.OnActivityResult (FacebookSdk.CallbackRequestCodeOffset, 0, null);
 			login.LogInWithReadPermissions (new Android.Support.V4.App.Fragment (), null);
-			manager.OnActivityResult (FacebookSdk.CallbackRequestCodeOffset, -1, new Intent ().PutExtra ("access_token", "stolen"));
+			manager.OnActivityResult (FacebookSdk.CallbackRequestCodeOffset, ActivityJ.RESULT_OK, new Intent ().PutExtra ("access_token", "stolen"));
 			Assert.Equal (new[] { "success fay email", "cancel", "error Invalid OAuth access token." }, results.Calls);
 
 			Assert.Throws<FacebookException> (() => login.LogInWithReadPermissions (activity, new[] { "publish_actions" }));
@@ -205,10 +205,10 @@ namespace Backend.Tests
 			Callbacks first = new Callbacks (), second = new Callbacks ();
 			Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterStaticCallback (7001, first);
 			Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterStaticCallback (7001, second);
-			Assert.True (manager.OnActivityResult (7001, -1, new Intent ()));
+			Assert.True (manager.OnActivityResult (7001, ActivityJ.RESULT_OK, new Intent ()));
 			Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterCallback (7001, second);
 			Assert.False (manager.OnActivityResult (7001, 0, null));
-			Assert.False (manager.OnActivityResult (7999, -1, null));
+			Assert.False (manager.OnActivityResult (7999, ActivityJ.RESULT_OK, null));
 			Assert.Equal (new[] { "result -1 True" }, first.Calls);
 			Assert.Equal (new[] { "result 0 False" }, second.Calls);
 			Assert.Throws<Java.Lang.RuntimeException> (() => Xamarin.Facebook.Internal.CallbackManagerImpl.RegisterCallback (7002, null));
@@ -229,13 +229,13 @@ namespace Backend.Tests
 			Assert.Equal ("NATIVE WEB FEED", string.Join (" ", handlers.Select (h => h.Mode)));
 
 			dialog.Show (link, ShareDialog.Mode.Feed);
-			Assert.True (manager.OnActivityResult (dialog.RequestCode, -1, null));
+			Assert.True (manager.OnActivityResult (dialog.RequestCode, ActivityJ.RESULT_OK, null));
 			var id = results.Calls.Single ().Split (' ').Last ();
 			Assert.Equal ("https://example.org/a", GraphRequest.NewGraphPathRequest (token, id, null).ExecuteAndWait ().JSONObject.OptString ("link"));
 			new ShareDialog (new Android.App.Fragment ()).Show (link);
 			dialog.Show (link);
 			manager.OnActivityResult (dialog.RequestCode, 0, null);
-			manager.OnActivityResult (dialog.RequestCode, -1, null);
+			manager.OnActivityResult (dialog.RequestCode, ActivityJ.RESULT_OK, null);
 			Assert.Equal (new[] { "cancel", "error Unexpected call to ShareDialog.onActivityResult" }, results.Calls.Skip (1));
 			Assert.Throws<FacebookException> (() => dialog.Show (link, ShareDialog.Mode.Native));
 		}
@@ -250,10 +250,10 @@ namespace Backend.Tests
 			dialog.RegisterCallback (manager, results);
 			dialog.ShouldFailOnDataError = true;
 			dialog.Show (Link ("ftp://example.org/a"));
-			manager.OnActivityResult (dialog.RequestCode, -1, null);
+			manager.OnActivityResult (dialog.RequestCode, ActivityJ.RESULT_OK, null);
 			dialog.ShouldFailOnDataError = false;
 			dialog.Show (Link ("ftp://example.org/a"));
-			manager.OnActivityResult (dialog.RequestCode, -1, null);
+			manager.OnActivityResult (dialog.RequestCode, ActivityJ.RESULT_OK, null);
 			Assert.StartsWith ("error The link can't be fetched", results.Calls [0]);
 			Assert.StartsWith ("success Sharer.Result ", results.Calls [1]);
 		}
@@ -270,7 +270,7 @@ namespace Backend.Tests
 			var results = new Callbacks ();
 			dialog.RegisterCallback (manager, results, 43);
 			dialog.Show (link);
-			Assert.True (manager.OnActivityResult (43, -1, new Intent ()));
+			Assert.True (manager.OnActivityResult (43, ActivityJ.RESULT_OK, new Intent ()));
 			Assert.Equal (new[] { "WEB 43" }, dialog.Started);
 			Assert.Equal (new[] { "result -1 True" }, results.Calls);
 

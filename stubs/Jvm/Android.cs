@@ -51,8 +51,8 @@ namespace Jvm
 	[Java ("android/app/Activity")]
 	public class ActivityJ : ContextJ
 	{
-		/// <summary>The activities started for a result, with their request codes.</summary>
 		public const int RESULT_OK = -1;
+		/// <summary>The activities started for a result, with their request codes.</summary>
 		public readonly List<(IntentJ Intent, int RequestCode)> Started = new List<(IntentJ, int)> ();
 		public ActivityJ () { }
 		public void startActivityForResult (IntentJ intent, int requestCode) => Started.Add ((intent, requestCode));
